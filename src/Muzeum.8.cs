@@ -1,0 +1,1021 @@
+using System.Collections.Generic;
+using System;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+public partial class Muzeum : uScriptLogic
+{
+    // Relay In methods
+    private void Relay_TurnOn_105()
+    {
+        // The list serves only to build the one-element array below. It never holds more than one
+        // object.
+        List<UnityEngine.GameObject> tempList0 = new List<UnityEngine.GameObject>();
+        
+        // All three tests lead to the same assignment. After this block the previous field always
+        // refers to the current target. The block is skipped only when the two already match and
+        // events are registered. Both null tests go through UnityEngine.Object's comparison, so a
+        // destroyed object counts as null and is overwritten too.
+        if ( null == local_77_UnityEngine_GameObject_previous ||
+          local_77_UnityEngine_GameObject_previous != local_77_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_77_UnityEngine_GameObject_previous = local_77_UnityEngine_GameObject;
+        }
+        tempList0.Add( local_77_UnityEngine_GameObject );
+        // Each call builds a new one-element array and replaces the target field, so no earlier
+        // target stays in it. If local_77 is null, the array still holds that single null entry.
+        logic_uScriptAct_Toggle_Target_105 = tempList0.ToArray();
+        // TurnOn, TurnOff and Toggle on node 105 all share one target field and one IgnoreChildren
+        // flag. Whatever that flag holds applies alike to switching on, switching off and
+        // flipping.
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_105.TurnOn( logic_uScriptAct_Toggle_Target_105, logic_uScriptAct_Toggle_IgnoreChildren_105 );
+    }
+    
+    /// <summary>
+    /// Does the same previous-field update as TurnOn, so the order in which on and off arrive
+    /// doesn't change that field.
+    /// </summary>
+    private void Relay_TurnOff_105()
+    {
+        List<UnityEngine.GameObject> tempList1 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_77_UnityEngine_GameObject_previous ||
+          local_77_UnityEngine_GameObject_previous != local_77_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_77_UnityEngine_GameObject_previous = local_77_UnityEngine_GameObject;
+        }
+        tempList1.Add( local_77_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_105 = tempList1.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_105.TurnOff( logic_uScriptAct_Toggle_Target_105, logic_uScriptAct_Toggle_IgnoreChildren_105 );
+    }
+    
+    /// <summary>
+    /// Same target handling as TurnOn and TurnOff for node 105; only the final call differs.
+    /// </summary>
+    private void Relay_Toggle_105()
+    {
+        List<UnityEngine.GameObject> tempList2 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_77_UnityEngine_GameObject_previous ||
+          local_77_UnityEngine_GameObject_previous != local_77_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_77_UnityEngine_GameObject_previous = local_77_UnityEngine_GameObject;
+        }
+        tempList2.Add( local_77_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_105 = tempList2.ToArray();
+        // Toggle flips rather than sets. Two calls in a row bring the object back to where it
+        // started, unlike the TurnOn and TurnOff relays above.
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_105.Toggle( logic_uScriptAct_Toggle_Target_105, logic_uScriptAct_Toggle_IgnoreChildren_105 );
+    }
+    
+    // Relay_OnOut
+    private void Relay_OnOut_106()
+    {
+    }
+    
+    // Relay_OffOut
+    private void Relay_OffOut_106()
+    {
+    }
+    
+    // Relay_ToggleOut
+    private void Relay_ToggleOut_106()
+    {
+    }
+    
+    /// <summary>
+    /// Node 106 works on local_97 and its previous field, with the same steps as node 105.
+    /// </summary>
+    private void Relay_TurnOn_106()
+    {
+        List<UnityEngine.GameObject> tempList3 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_97_UnityEngine_GameObject_previous ||
+          local_97_UnityEngine_GameObject_previous != local_97_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_97_UnityEngine_GameObject_previous = local_97_UnityEngine_GameObject;
+        }
+        tempList3.Add( local_97_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_106 = tempList3.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_106.TurnOn( logic_uScriptAct_Toggle_Target_106, logic_uScriptAct_Toggle_IgnoreChildren_106 );
+    }
+    
+    /// <summary>
+    /// Off relay for node 106. It shares target and flag fields with its on and toggle relays.
+    /// </summary>
+    private void Relay_TurnOff_106()
+    {
+        List<UnityEngine.GameObject> tempList4 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_97_UnityEngine_GameObject_previous ||
+          local_97_UnityEngine_GameObject_previous != local_97_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_97_UnityEngine_GameObject_previous = local_97_UnityEngine_GameObject;
+        }
+        tempList4.Add( local_97_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_106 = tempList4.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_106.TurnOff( logic_uScriptAct_Toggle_Target_106, logic_uScriptAct_Toggle_IgnoreChildren_106 );
+    }
+    
+    /// <summary>
+    /// Flip relay for node 106. Two calls restore the starting state.
+    /// </summary>
+    private void Relay_Toggle_106()
+    {
+        List<UnityEngine.GameObject> tempList5 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_97_UnityEngine_GameObject_previous ||
+          local_97_UnityEngine_GameObject_previous != local_97_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_97_UnityEngine_GameObject_previous = local_97_UnityEngine_GameObject;
+        }
+        tempList5.Add( local_97_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_106 = tempList5.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_106.Toggle( logic_uScriptAct_Toggle_Target_106, logic_uScriptAct_Toggle_IgnoreChildren_106 );
+    }
+    
+    // Relay_OnOut
+    private void Relay_OnOut_109()
+    {
+    }
+    
+    // Relay_OffOut
+    private void Relay_OffOut_109()
+    {
+    }
+    
+    // Relay_ToggleOut
+    private void Relay_ToggleOut_109()
+    {
+    }
+    
+    /// <summary>
+    /// Node 109 works on local_82, with the same steps as node 105.
+    /// </summary>
+    private void Relay_TurnOn_109()
+    {
+        List<UnityEngine.GameObject> tempList6 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_82_UnityEngine_GameObject_previous ||
+          local_82_UnityEngine_GameObject_previous != local_82_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_82_UnityEngine_GameObject_previous = local_82_UnityEngine_GameObject;
+        }
+        tempList6.Add( local_82_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_109 = tempList6.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_109.TurnOn( logic_uScriptAct_Toggle_Target_109, logic_uScriptAct_Toggle_IgnoreChildren_109 );
+    }
+    
+    /// <summary>
+    /// Off relay for node 109, sharing its target and flag fields.
+    /// </summary>
+    private void Relay_TurnOff_109()
+    {
+        List<UnityEngine.GameObject> tempList7 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_82_UnityEngine_GameObject_previous ||
+          local_82_UnityEngine_GameObject_previous != local_82_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_82_UnityEngine_GameObject_previous = local_82_UnityEngine_GameObject;
+        }
+        tempList7.Add( local_82_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_109 = tempList7.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_109.TurnOff( logic_uScriptAct_Toggle_Target_109, logic_uScriptAct_Toggle_IgnoreChildren_109 );
+    }
+    
+    /// <summary>
+    /// Flip relay for node 109.
+    /// </summary>
+    private void Relay_Toggle_109()
+    {
+        List<UnityEngine.GameObject> tempList8 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_82_UnityEngine_GameObject_previous ||
+          local_82_UnityEngine_GameObject_previous != local_82_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_82_UnityEngine_GameObject_previous = local_82_UnityEngine_GameObject;
+        }
+        tempList8.Add( local_82_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_109 = tempList8.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_109.Toggle( logic_uScriptAct_Toggle_Target_109, logic_uScriptAct_Toggle_IgnoreChildren_109 );
+    }
+    
+    /// <summary>
+    /// Zone 110 drives node 105, which works on local_77. The enter and exit handlers must call the
+    /// same node, or the object switched on here stays on after the visitor leaves.
+    /// </summary>
+    private void Relay_OnEnterTrigger_110()
+    {
+        // TurnOn sets a fixed state rather than flipping it. A second enter event without an exit
+        // in between leaves the object on.
+        Relay_TurnOn_105();
+    }
+    
+    /// <summary>
+    /// Exit must name the same node as enter above, so that leaving undoes what entering did.
+    /// </summary>
+    private void Relay_OnExitTrigger_110()
+    {
+        // TurnOff likewise sets a fixed state, so a repeated exit leaves the object off.
+        Relay_TurnOff_105();
+    }
+    
+    /// <summary>
+    /// Left empty. Nothing is re-applied while the visitor stays inside, so the state set on entry
+    /// holds until the exit event.
+    /// </summary>
+    private void Relay_WhileInsideTrigger_110()
+    {
+    }
+    
+    // Relay_OnOut
+    private void Relay_OnOut_117()
+    {
+    }
+    
+    // Relay_OffOut
+    private void Relay_OffOut_117()
+    {
+    }
+    
+    // Relay_ToggleOut
+    private void Relay_ToggleOut_117()
+    {
+    }
+    
+    /// <summary>
+    /// Node 117 works on local_148. Zone 138 reaches it.
+    /// </summary>
+    private void Relay_TurnOn_117()
+    {
+        List<UnityEngine.GameObject> tempList9 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_148_UnityEngine_GameObject_previous ||
+          local_148_UnityEngine_GameObject_previous != local_148_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_148_UnityEngine_GameObject_previous = local_148_UnityEngine_GameObject;
+        }
+        tempList9.Add( local_148_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_117 = tempList9.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_117.TurnOn( logic_uScriptAct_Toggle_Target_117, logic_uScriptAct_Toggle_IgnoreChildren_117 );
+    }
+    
+    /// <summary>
+    /// Called on leaving zone 138.
+    /// </summary>
+    private void Relay_TurnOff_117()
+    {
+        List<UnityEngine.GameObject> tempList10 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_148_UnityEngine_GameObject_previous ||
+          local_148_UnityEngine_GameObject_previous != local_148_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_148_UnityEngine_GameObject_previous = local_148_UnityEngine_GameObject;
+        }
+        tempList10.Add( local_148_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_117 = tempList10.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_117.TurnOff( logic_uScriptAct_Toggle_Target_117, logic_uScriptAct_Toggle_IgnoreChildren_117 );
+    }
+    
+    /// <summary>
+    /// Flip relay for node 117. It replaces the same target field the zone relays use.
+    /// </summary>
+    private void Relay_Toggle_117()
+    {
+        List<UnityEngine.GameObject> tempList11 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_148_UnityEngine_GameObject_previous ||
+          local_148_UnityEngine_GameObject_previous != local_148_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_148_UnityEngine_GameObject_previous = local_148_UnityEngine_GameObject;
+        }
+        tempList11.Add( local_148_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_117 = tempList11.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_117.Toggle( logic_uScriptAct_Toggle_Target_117, logic_uScriptAct_Toggle_IgnoreChildren_117 );
+    }
+    
+    // Relay_OnOut
+    private void Relay_OnOut_119()
+    {
+    }
+    
+    // Relay_OffOut
+    private void Relay_OffOut_119()
+    {
+    }
+    
+    // Relay_ToggleOut
+    private void Relay_ToggleOut_119()
+    {
+    }
+    
+    /// <summary>
+    /// Node 119 works on local_146, with the same steps as node 105.
+    /// </summary>
+    private void Relay_TurnOn_119()
+    {
+        List<UnityEngine.GameObject> tempList12 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_146_UnityEngine_GameObject_previous ||
+          local_146_UnityEngine_GameObject_previous != local_146_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_146_UnityEngine_GameObject_previous = local_146_UnityEngine_GameObject;
+        }
+        tempList12.Add( local_146_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_119 = tempList12.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_119.TurnOn( logic_uScriptAct_Toggle_Target_119, logic_uScriptAct_Toggle_IgnoreChildren_119 );
+    }
+    
+    /// <summary>
+    /// Off relay for node 119.
+    /// </summary>
+    private void Relay_TurnOff_119()
+    {
+        List<UnityEngine.GameObject> tempList13 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_146_UnityEngine_GameObject_previous ||
+          local_146_UnityEngine_GameObject_previous != local_146_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_146_UnityEngine_GameObject_previous = local_146_UnityEngine_GameObject;
+        }
+        tempList13.Add( local_146_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_119 = tempList13.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_119.TurnOff( logic_uScriptAct_Toggle_Target_119, logic_uScriptAct_Toggle_IgnoreChildren_119 );
+    }
+    
+    /// <summary>
+    /// Flip relay for node 119.
+    /// </summary>
+    private void Relay_Toggle_119()
+    {
+        List<UnityEngine.GameObject> tempList14 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_146_UnityEngine_GameObject_previous ||
+          local_146_UnityEngine_GameObject_previous != local_146_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_146_UnityEngine_GameObject_previous = local_146_UnityEngine_GameObject;
+        }
+        tempList14.Add( local_146_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_119 = tempList14.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_119.Toggle( logic_uScriptAct_Toggle_Target_119, logic_uScriptAct_Toggle_IgnoreChildren_119 );
+    }
+    
+    /// <summary>
+    /// Trigger and toggle numbers don't line up: zone 121 drives node 122, which works on
+    /// local_113. Follow the called method, not the number, when rewiring a zone.
+    /// </summary>
+    private void Relay_OnEnterTrigger_121()
+    {
+        Relay_TurnOn_122();
+    }
+    
+    private void Relay_OnExitTrigger_121()
+    {
+        Relay_TurnOff_122();
+    }
+    
+    /// <summary>
+    /// Empty. The state set on entering zone 121 holds until exit.
+    /// </summary>
+    private void Relay_WhileInsideTrigger_121()
+    {
+    }
+    
+    // Relay_OnOut
+    private void Relay_OnOut_122()
+    {
+    }
+    
+    // Relay_OffOut
+    private void Relay_OffOut_122()
+    {
+    }
+    
+    // Relay_ToggleOut
+    private void Relay_ToggleOut_122()
+    {
+    }
+    
+    /// <summary>
+    /// Node 122 works on local_113. Zone 121 reaches it.
+    /// </summary>
+    private void Relay_TurnOn_122()
+    {
+        List<UnityEngine.GameObject> tempList15 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_113_UnityEngine_GameObject_previous ||
+          local_113_UnityEngine_GameObject_previous != local_113_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_113_UnityEngine_GameObject_previous = local_113_UnityEngine_GameObject;
+        }
+        tempList15.Add( local_113_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_122 = tempList15.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_122.TurnOn( logic_uScriptAct_Toggle_Target_122, logic_uScriptAct_Toggle_IgnoreChildren_122 );
+    }
+    
+    /// <summary>
+    /// Called on leaving zone 121.
+    /// </summary>
+    private void Relay_TurnOff_122()
+    {
+        List<UnityEngine.GameObject> tempList16 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_113_UnityEngine_GameObject_previous ||
+          local_113_UnityEngine_GameObject_previous != local_113_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_113_UnityEngine_GameObject_previous = local_113_UnityEngine_GameObject;
+        }
+        tempList16.Add( local_113_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_122 = tempList16.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_122.TurnOff( logic_uScriptAct_Toggle_Target_122, logic_uScriptAct_Toggle_IgnoreChildren_122 );
+    }
+    
+    /// <summary>
+    /// Flip relay for node 122. It shares the target field with the zone relays.
+    /// </summary>
+    private void Relay_Toggle_122()
+    {
+        List<UnityEngine.GameObject> tempList17 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_113_UnityEngine_GameObject_previous ||
+          local_113_UnityEngine_GameObject_previous != local_113_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_113_UnityEngine_GameObject_previous = local_113_UnityEngine_GameObject;
+        }
+        tempList17.Add( local_113_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_122 = tempList17.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_122.Toggle( logic_uScriptAct_Toggle_Target_122, logic_uScriptAct_Toggle_IgnoreChildren_122 );
+    }
+    
+    /// <summary>
+    /// Zone 126 drives node 131 (local_114), not node 127.
+    /// </summary>
+    private void Relay_OnEnterTrigger_126()
+    {
+        Relay_TurnOn_131();
+    }
+    
+    private void Relay_OnExitTrigger_126()
+    {
+        Relay_TurnOff_131();
+    }
+    
+    /// <summary>
+    /// Empty. The state set on entering zone 126 holds until exit.
+    /// </summary>
+    private void Relay_WhileInsideTrigger_126()
+    {
+    }
+    
+    // Relay_OnOut
+    private void Relay_OnOut_127()
+    {
+    }
+    
+    // Relay_OffOut
+    private void Relay_OffOut_127()
+    {
+    }
+    
+    // Relay_ToggleOut
+    private void Relay_ToggleOut_127()
+    {
+    }
+    
+    /// <summary>
+    /// Node 127 works on local_128. Zone 144 reaches it.
+    /// </summary>
+    private void Relay_TurnOn_127()
+    {
+        List<UnityEngine.GameObject> tempList18 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_128_UnityEngine_GameObject_previous ||
+          local_128_UnityEngine_GameObject_previous != local_128_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_128_UnityEngine_GameObject_previous = local_128_UnityEngine_GameObject;
+        }
+        tempList18.Add( local_128_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_127 = tempList18.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_127.TurnOn( logic_uScriptAct_Toggle_Target_127, logic_uScriptAct_Toggle_IgnoreChildren_127 );
+    }
+    
+    /// <summary>
+    /// Called on leaving zone 144.
+    /// </summary>
+    private void Relay_TurnOff_127()
+    {
+        List<UnityEngine.GameObject> tempList19 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_128_UnityEngine_GameObject_previous ||
+          local_128_UnityEngine_GameObject_previous != local_128_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_128_UnityEngine_GameObject_previous = local_128_UnityEngine_GameObject;
+        }
+        tempList19.Add( local_128_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_127 = tempList19.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_127.TurnOff( logic_uScriptAct_Toggle_Target_127, logic_uScriptAct_Toggle_IgnoreChildren_127 );
+    }
+    
+    /// <summary>
+    /// Flip relay for node 127.
+    /// </summary>
+    private void Relay_Toggle_127()
+    {
+        List<UnityEngine.GameObject> tempList20 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_128_UnityEngine_GameObject_previous ||
+          local_128_UnityEngine_GameObject_previous != local_128_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_128_UnityEngine_GameObject_previous = local_128_UnityEngine_GameObject;
+        }
+        tempList20.Add( local_128_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_127 = tempList20.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_127.Toggle( logic_uScriptAct_Toggle_Target_127, logic_uScriptAct_Toggle_IgnoreChildren_127 );
+    }
+    
+    /// <summary>
+    /// Zone 130 drives node 136 (local_125).
+    /// </summary>
+    private void Relay_OnEnterTrigger_130()
+    {
+        Relay_TurnOn_136();
+    }
+    
+    private void Relay_OnExitTrigger_130()
+    {
+        Relay_TurnOff_136();
+    }
+    
+    /// <summary>
+    /// Empty. The state set on entering zone 130 holds until exit.
+    /// </summary>
+    private void Relay_WhileInsideTrigger_130()
+    {
+    }
+    
+    // Relay_OnOut
+    private void Relay_OnOut_131()
+    {
+    }
+    
+    // Relay_OffOut
+    private void Relay_OffOut_131()
+    {
+    }
+    
+    // Relay_ToggleOut
+    private void Relay_ToggleOut_131()
+    {
+    }
+    
+    /// <summary>
+    /// Node 131 works on local_114. Zone 126 reaches it.
+    /// </summary>
+    private void Relay_TurnOn_131()
+    {
+        List<UnityEngine.GameObject> tempList21 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_114_UnityEngine_GameObject_previous ||
+          local_114_UnityEngine_GameObject_previous != local_114_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_114_UnityEngine_GameObject_previous = local_114_UnityEngine_GameObject;
+        }
+        tempList21.Add( local_114_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_131 = tempList21.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_131.TurnOn( logic_uScriptAct_Toggle_Target_131, logic_uScriptAct_Toggle_IgnoreChildren_131 );
+    }
+    
+    /// <summary>
+    /// Called on leaving zone 126.
+    /// </summary>
+    private void Relay_TurnOff_131()
+    {
+        List<UnityEngine.GameObject> tempList22 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_114_UnityEngine_GameObject_previous ||
+          local_114_UnityEngine_GameObject_previous != local_114_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_114_UnityEngine_GameObject_previous = local_114_UnityEngine_GameObject;
+        }
+        tempList22.Add( local_114_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_131 = tempList22.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_131.TurnOff( logic_uScriptAct_Toggle_Target_131, logic_uScriptAct_Toggle_IgnoreChildren_131 );
+    }
+    
+    /// <summary>
+    /// Flip relay for node 131.
+    /// </summary>
+    private void Relay_Toggle_131()
+    {
+        List<UnityEngine.GameObject> tempList23 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_114_UnityEngine_GameObject_previous ||
+          local_114_UnityEngine_GameObject_previous != local_114_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_114_UnityEngine_GameObject_previous = local_114_UnityEngine_GameObject;
+        }
+        tempList23.Add( local_114_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_131 = tempList23.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_131.Toggle( logic_uScriptAct_Toggle_Target_131, logic_uScriptAct_Toggle_IgnoreChildren_131 );
+    }
+    
+    // Relay_OnOut
+    private void Relay_OnOut_133()
+    {
+    }
+    
+    // Relay_OffOut
+    private void Relay_OffOut_133()
+    {
+    }
+    
+    // Relay_ToggleOut
+    private void Relay_ToggleOut_133()
+    {
+    }
+    
+    /// <summary>
+    /// Node 133 works on local_124. Zone 145 reaches it.
+    /// </summary>
+    private void Relay_TurnOn_133()
+    {
+        List<UnityEngine.GameObject> tempList24 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_124_UnityEngine_GameObject_previous ||
+          local_124_UnityEngine_GameObject_previous != local_124_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_124_UnityEngine_GameObject_previous = local_124_UnityEngine_GameObject;
+        }
+        tempList24.Add( local_124_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_133 = tempList24.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_133.TurnOn( logic_uScriptAct_Toggle_Target_133, logic_uScriptAct_Toggle_IgnoreChildren_133 );
+    }
+    
+    /// <summary>
+    /// Called on leaving zone 145.
+    /// </summary>
+    private void Relay_TurnOff_133()
+    {
+        List<UnityEngine.GameObject> tempList25 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_124_UnityEngine_GameObject_previous ||
+          local_124_UnityEngine_GameObject_previous != local_124_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_124_UnityEngine_GameObject_previous = local_124_UnityEngine_GameObject;
+        }
+        tempList25.Add( local_124_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_133 = tempList25.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_133.TurnOff( logic_uScriptAct_Toggle_Target_133, logic_uScriptAct_Toggle_IgnoreChildren_133 );
+    }
+    
+    /// <summary>
+    /// Flip relay for node 133.
+    /// </summary>
+    private void Relay_Toggle_133()
+    {
+        List<UnityEngine.GameObject> tempList26 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_124_UnityEngine_GameObject_previous ||
+          local_124_UnityEngine_GameObject_previous != local_124_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_124_UnityEngine_GameObject_previous = local_124_UnityEngine_GameObject;
+        }
+        tempList26.Add( local_124_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_133 = tempList26.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_133.Toggle( logic_uScriptAct_Toggle_Target_133, logic_uScriptAct_Toggle_IgnoreChildren_133 );
+    }
+    
+    // Relay_OnOut
+    private void Relay_OnOut_136()
+    {
+    }
+    
+    // Relay_OffOut
+    private void Relay_OffOut_136()
+    {
+    }
+    
+    // Relay_ToggleOut
+    private void Relay_ToggleOut_136()
+    {
+    }
+    
+    /// <summary>
+    /// Node 136 works on local_125. Zone 130 reaches it.
+    /// </summary>
+    private void Relay_TurnOn_136()
+    {
+        List<UnityEngine.GameObject> tempList27 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_125_UnityEngine_GameObject_previous ||
+          local_125_UnityEngine_GameObject_previous != local_125_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_125_UnityEngine_GameObject_previous = local_125_UnityEngine_GameObject;
+        }
+        tempList27.Add( local_125_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_136 = tempList27.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_136.TurnOn( logic_uScriptAct_Toggle_Target_136, logic_uScriptAct_Toggle_IgnoreChildren_136 );
+    }
+    
+    /// <summary>
+    /// Called on leaving zone 130.
+    /// </summary>
+    private void Relay_TurnOff_136()
+    {
+        List<UnityEngine.GameObject> tempList28 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_125_UnityEngine_GameObject_previous ||
+          local_125_UnityEngine_GameObject_previous != local_125_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_125_UnityEngine_GameObject_previous = local_125_UnityEngine_GameObject;
+        }
+        tempList28.Add( local_125_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_136 = tempList28.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_136.TurnOff( logic_uScriptAct_Toggle_Target_136, logic_uScriptAct_Toggle_IgnoreChildren_136 );
+    }
+    
+    /// <summary>
+    /// Flip relay for node 136.
+    /// </summary>
+    private void Relay_Toggle_136()
+    {
+        List<UnityEngine.GameObject> tempList29 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_125_UnityEngine_GameObject_previous ||
+          local_125_UnityEngine_GameObject_previous != local_125_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_125_UnityEngine_GameObject_previous = local_125_UnityEngine_GameObject;
+        }
+        tempList29.Add( local_125_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_136 = tempList29.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_136.Toggle( logic_uScriptAct_Toggle_Target_136, logic_uScriptAct_Toggle_IgnoreChildren_136 );
+    }
+    
+    /// <summary>
+    /// Zone 138 drives node 117 (local_148).
+    /// </summary>
+    private void Relay_OnEnterTrigger_138()
+    {
+        Relay_TurnOn_117();
+    }
+    
+    private void Relay_OnExitTrigger_138()
+    {
+        Relay_TurnOff_117();
+    }
+    
+    /// <summary>
+    /// Empty. The state set on entering zone 138 holds until exit.
+    /// </summary>
+    private void Relay_WhileInsideTrigger_138()
+    {
+    }
+    
+    /// <summary>
+    /// Zone 140 drives node 143 (local_120).
+    /// </summary>
+    private void Relay_OnEnterTrigger_140()
+    {
+        Relay_TurnOn_143();
+    }
+    
+    private void Relay_OnExitTrigger_140()
+    {
+        Relay_TurnOff_143();
+    }
+    
+    /// <summary>
+    /// Empty. The state set on entering zone 140 holds until exit.
+    /// </summary>
+    private void Relay_WhileInsideTrigger_140()
+    {
+    }
+    
+    // Relay_OnOut
+    private void Relay_OnOut_141()
+    {
+    }
+    
+    // Relay_OffOut
+    private void Relay_OffOut_141()
+    {
+    }
+    
+    // Relay_ToggleOut
+    private void Relay_ToggleOut_141()
+    {
+    }
+    
+    /// <summary>
+    /// Node 141 works on local_132, with the same steps as node 105.
+    /// </summary>
+    private void Relay_TurnOn_141()
+    {
+        List<UnityEngine.GameObject> tempList30 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_132_UnityEngine_GameObject_previous ||
+          local_132_UnityEngine_GameObject_previous != local_132_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_132_UnityEngine_GameObject_previous = local_132_UnityEngine_GameObject;
+        }
+        tempList30.Add( local_132_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_141 = tempList30.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_141.TurnOn( logic_uScriptAct_Toggle_Target_141, logic_uScriptAct_Toggle_IgnoreChildren_141 );
+    }
+    
+    /// <summary>
+    /// Off relay for node 141.
+    /// </summary>
+    private void Relay_TurnOff_141()
+    {
+        List<UnityEngine.GameObject> tempList31 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_132_UnityEngine_GameObject_previous ||
+          local_132_UnityEngine_GameObject_previous != local_132_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_132_UnityEngine_GameObject_previous = local_132_UnityEngine_GameObject;
+        }
+        tempList31.Add( local_132_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_141 = tempList31.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_141.TurnOff( logic_uScriptAct_Toggle_Target_141, logic_uScriptAct_Toggle_IgnoreChildren_141 );
+    }
+    
+    /// <summary>
+    /// Flip relay for node 141.
+    /// </summary>
+    private void Relay_Toggle_141()
+    {
+        List<UnityEngine.GameObject> tempList32 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_132_UnityEngine_GameObject_previous ||
+          local_132_UnityEngine_GameObject_previous != local_132_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_132_UnityEngine_GameObject_previous = local_132_UnityEngine_GameObject;
+        }
+        tempList32.Add( local_132_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_141 = tempList32.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_141.Toggle( logic_uScriptAct_Toggle_Target_141, logic_uScriptAct_Toggle_IgnoreChildren_141 );
+    }
+    
+    /// <summary>
+    /// Zone 142 drives node 147.
+    /// </summary>
+    private void Relay_OnEnterTrigger_142()
+    {
+        Relay_TurnOn_147();
+    }
+    
+    private void Relay_OnExitTrigger_142()
+    {
+        Relay_TurnOff_147();
+    }
+    
+    /// <summary>
+    /// Empty. The state set on entering zone 142 holds until exit.
+    /// </summary>
+    private void Relay_WhileInsideTrigger_142()
+    {
+    }
+    
+    // Relay_OnOut
+    private void Relay_OnOut_143()
+    {
+    }
+    
+    // Relay_OffOut
+    private void Relay_OffOut_143()
+    {
+    }
+    
+    // Relay_ToggleOut
+    private void Relay_ToggleOut_143()
+    {
+    }
+    
+    /// <summary>
+    /// Node 143 works on local_120. Zone 140 reaches it.
+    /// </summary>
+    private void Relay_TurnOn_143()
+    {
+        List<UnityEngine.GameObject> tempList33 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_120_UnityEngine_GameObject_previous ||
+          local_120_UnityEngine_GameObject_previous != local_120_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_120_UnityEngine_GameObject_previous = local_120_UnityEngine_GameObject;
+        }
+        tempList33.Add( local_120_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_143 = tempList33.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_143.TurnOn( logic_uScriptAct_Toggle_Target_143, logic_uScriptAct_Toggle_IgnoreChildren_143 );
+    }
+    
+    /// <summary>
+    /// Called on leaving zone 140.
+    /// </summary>
+    private void Relay_TurnOff_143()
+    {
+        List<UnityEngine.GameObject> tempList34 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_120_UnityEngine_GameObject_previous ||
+          local_120_UnityEngine_GameObject_previous != local_120_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_120_UnityEngine_GameObject_previous = local_120_UnityEngine_GameObject;
+        }
+        tempList34.Add( local_120_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_143 = tempList34.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_143.TurnOff( logic_uScriptAct_Toggle_Target_143, logic_uScriptAct_Toggle_IgnoreChildren_143 );
+    }
+    
+    /// <summary>
+    /// Flip relay for node 143.
+    /// </summary>
+    private void Relay_Toggle_143()
+    {
+        List<UnityEngine.GameObject> tempList35 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_120_UnityEngine_GameObject_previous ||
+          local_120_UnityEngine_GameObject_previous != local_120_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_120_UnityEngine_GameObject_previous = local_120_UnityEngine_GameObject;
+        }
+        tempList35.Add( local_120_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_143 = tempList35.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_143.Toggle( logic_uScriptAct_Toggle_Target_143, logic_uScriptAct_Toggle_IgnoreChildren_143 );
+    }
+    
+    /// <summary>
+    /// Zone 144 drives node 127 (local_128).
+    /// </summary>
+    private void Relay_OnEnterTrigger_144()
+    {
+        Relay_TurnOn_127();
+    }
+    
+    private void Relay_OnExitTrigger_144()
+    {
+        Relay_TurnOff_127();
+    }
+    
+    /// <summary>
+    /// Empty. The state set on entering zone 144 holds until exit.
+    /// </summary>
+    private void Relay_WhileInsideTrigger_144()
+    {
+    }
+    
+    /// <summary>
+    /// Zone 145 drives node 133 (local_124).
+    /// </summary>
+    private void Relay_OnEnterTrigger_145()
+    {
+        Relay_TurnOn_133();
+    }
+    
+    private void Relay_OnExitTrigger_145()
+    {
+        Relay_TurnOff_133();
+    }
+    
+    /// <summary>
+    /// Empty. The state set on entering zone 145 holds until exit.
+    /// </summary>
+    private void Relay_WhileInsideTrigger_145()
+    {
+    }
+}
