@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[System.Serializable]
-[NodePathAttribute("Graphs")]
-[FriendlyNameAttribute("Untitled", "")]
 public partial class Muzeum : uScriptLogic
 {
    private void SyncEventListeners() {

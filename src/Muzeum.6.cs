@@ -231,6 +231,1156 @@ public partial class Muzeum : uScriptLogic
 		// made, so the display object turns once per Update and stops whenever Update stops.
 		logic_uScriptAct_Rotate_uScriptAct_Rotate_5.Update();
 	}
+
+	void Instance_KeyEvent_1(object o, System.EventArgs e)
+	{
+		Relay_KeyEvent_1();
+	}
+
+	void Instance_uScriptStart_4(object o, System.EventArgs e)
+	{
+		Relay_uScriptStart_4();
+	}
+
+	void Instance_uScriptLateStart_4(object o, System.EventArgs e)
+	{
+		Relay_uScriptLateStart_4();
+	}
+
+	void Instance_uScriptStart_6(object o, System.EventArgs e)
+	{
+		Relay_uScriptStart_6();
+	}
+
+	void Instance_uScriptLateStart_6(object o, System.EventArgs e)
+	{
+		Relay_uScriptLateStart_6();
+	}
+
+	void Instance_uScriptStart_8(object o, System.EventArgs e)
+	{
+		Relay_uScriptStart_8();
+	}
+
+	void Instance_uScriptLateStart_8(object o, System.EventArgs e)
+	{
+		Relay_uScriptLateStart_8();
+	}
+
+	void uScriptAct_Toggle_OnOut_9(object o, System.EventArgs e)
+	{
+		Relay_OnOut_9();
+	}
+
+	void uScriptAct_Toggle_OffOut_9(object o, System.EventArgs e)
+	{
+		Relay_OffOut_9();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_9(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_9();
+	}
+
+	void Instance_KeyEvent_15(object o, System.EventArgs e)
+	{
+		Relay_KeyEvent_15();
+	}
+
+	void uScriptAct_Toggle_OnOut_19(object o, System.EventArgs e)
+	{
+		Relay_OnOut_19();
+	}
+
+	void uScriptAct_Toggle_OffOut_19(object o, System.EventArgs e)
+	{
+		Relay_OffOut_19();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_19(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_19();
+	}
+
+	void uScriptAct_Toggle_OnOut_21(object o, System.EventArgs e)
+	{
+		Relay_OnOut_21();
+	}
+
+	void uScriptAct_Toggle_OffOut_21(object o, System.EventArgs e)
+	{
+		Relay_OffOut_21();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_21(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_21();
+	}
+
+	void uScriptAct_ToggleComponent_OnOut_23(object o, System.EventArgs e)
+	{
+		Relay_OnOut_23();
+	}
+
+	void uScriptAct_ToggleComponent_OffOut_23(object o, System.EventArgs e)
+	{
+		Relay_OffOut_23();
+	}
+
+	void uScriptAct_ToggleComponent_ToggleOut_23(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_23();
+	}
+
+	void uScriptAct_ToggleComponent_OnOut_25(object o, System.EventArgs e)
+	{
+		Relay_OnOut_25();
+	}
+
+	void uScriptAct_ToggleComponent_OffOut_25(object o, System.EventArgs e)
+	{
+		Relay_OffOut_25();
+	}
+
+	void uScriptAct_ToggleComponent_ToggleOut_25(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_25();
+	}
+
+	void uScriptAct_ToggleComponent_OnOut_27(object o, System.EventArgs e)
+	{
+		Relay_OnOut_27();
+	}
+
+	void uScriptAct_ToggleComponent_OffOut_27(object o, System.EventArgs e)
+	{
+		Relay_OffOut_27();
+	}
+
+	void uScriptAct_ToggleComponent_ToggleOut_27(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_27();
+	}
+
+	void uScriptAct_ToggleComponent_OnOut_28(object o, System.EventArgs e)
+	{
+		Relay_OnOut_28();
+	}
+
+	void uScriptAct_ToggleComponent_OffOut_28(object o, System.EventArgs e)
+	{
+		Relay_OffOut_28();
+	}
+
+	void uScriptAct_ToggleComponent_ToggleOut_28(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_28();
+	}
+
+	void Instance_OnEnterTrigger_31(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_31 = e.GameObject;
+		Relay_OnEnterTrigger_31();
+	}
+
+	void Instance_OnExitTrigger_31(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_31 = e.GameObject;
+		Relay_OnExitTrigger_31();
+	}
+
+	void Instance_WhileInsideTrigger_31(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_31 = e.GameObject;
+		Relay_WhileInsideTrigger_31();
+	}
+
+	void uScriptAct_Toggle_OnOut_32(object o, System.EventArgs e)
+	{
+		Relay_OnOut_32();
+	}
+
+	void uScriptAct_Toggle_OffOut_32(object o, System.EventArgs e)
+	{
+		Relay_OffOut_32();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_32(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_32();
+	}
+
+	void uScriptAct_Toggle_OnOut_37(object o, System.EventArgs e)
+	{
+		Relay_OnOut_37();
+	}
+
+	void uScriptAct_Toggle_OffOut_37(object o, System.EventArgs e)
+	{
+		Relay_OffOut_37();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_37(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_37();
+	}
+
+	void Instance_OnEnterTrigger_39(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_39 = e.GameObject;
+		Relay_OnEnterTrigger_39();
+	}
+
+	void Instance_OnExitTrigger_39(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_39 = e.GameObject;
+		Relay_OnExitTrigger_39();
+	}
+
+	void Instance_WhileInsideTrigger_39(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_39 = e.GameObject;
+		Relay_WhileInsideTrigger_39();
+	}
+
+	void uScriptAct_Toggle_OnOut_41(object o, System.EventArgs e)
+	{
+		Relay_OnOut_41();
+	}
+
+	void uScriptAct_Toggle_OffOut_41(object o, System.EventArgs e)
+	{
+		Relay_OffOut_41();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_41(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_41();
+	}
+
+	void Instance_OnEnterTrigger_43(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_43 = e.GameObject;
+		Relay_OnEnterTrigger_43();
+	}
+
+	void Instance_OnExitTrigger_43(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_43 = e.GameObject;
+		Relay_OnExitTrigger_43();
+	}
+
+	void Instance_WhileInsideTrigger_43(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_43 = e.GameObject;
+		Relay_WhileInsideTrigger_43();
+	}
+
+	void uScriptAct_Toggle_OnOut_45(object o, System.EventArgs e)
+	{
+		Relay_OnOut_45();
+	}
+
+	void uScriptAct_Toggle_OffOut_45(object o, System.EventArgs e)
+	{
+		Relay_OffOut_45();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_45(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_45();
+	}
+
+	void Instance_OnEnterTrigger_47(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_47 = e.GameObject;
+		Relay_OnEnterTrigger_47();
+	}
+
+	void Instance_OnExitTrigger_47(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_47 = e.GameObject;
+		Relay_OnExitTrigger_47();
+	}
+
+	void Instance_WhileInsideTrigger_47(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_47 = e.GameObject;
+		Relay_WhileInsideTrigger_47();
+	}
+
+	void uScriptAct_Toggle_OnOut_49(object o, System.EventArgs e)
+	{
+		Relay_OnOut_49();
+	}
+
+	void uScriptAct_Toggle_OffOut_49(object o, System.EventArgs e)
+	{
+		Relay_OffOut_49();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_49(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_49();
+	}
+
+	void Instance_OnEnterTrigger_51(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_51 = e.GameObject;
+		Relay_OnEnterTrigger_51();
+	}
+
+	void Instance_OnExitTrigger_51(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_51 = e.GameObject;
+		Relay_OnExitTrigger_51();
+	}
+
+	void Instance_WhileInsideTrigger_51(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_51 = e.GameObject;
+		Relay_WhileInsideTrigger_51();
+	}
+
+	void uScriptAct_Toggle_OnOut_53(object o, System.EventArgs e)
+	{
+		Relay_OnOut_53();
+	}
+
+	void uScriptAct_Toggle_OffOut_53(object o, System.EventArgs e)
+	{
+		Relay_OffOut_53();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_53(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_53();
+	}
+
+	void Instance_OnEnterTrigger_55(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_55 = e.GameObject;
+		Relay_OnEnterTrigger_55();
+	}
+
+	void Instance_OnExitTrigger_55(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_55 = e.GameObject;
+		Relay_OnExitTrigger_55();
+	}
+
+	void Instance_WhileInsideTrigger_55(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_55 = e.GameObject;
+		Relay_WhileInsideTrigger_55();
+	}
+
+	void uScriptAct_Toggle_OnOut_57(object o, System.EventArgs e)
+	{
+		Relay_OnOut_57();
+	}
+
+	void uScriptAct_Toggle_OffOut_57(object o, System.EventArgs e)
+	{
+		Relay_OffOut_57();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_57(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_57();
+	}
+
+	void Instance_OnEnterTrigger_59(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_59 = e.GameObject;
+		Relay_OnEnterTrigger_59();
+	}
+
+	void Instance_OnExitTrigger_59(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_59 = e.GameObject;
+		Relay_OnExitTrigger_59();
+	}
+
+	void Instance_WhileInsideTrigger_59(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_59 = e.GameObject;
+		Relay_WhileInsideTrigger_59();
+	}
+
+	void uScriptAct_Toggle_OnOut_61(object o, System.EventArgs e)
+	{
+		Relay_OnOut_61();
+	}
+
+	void uScriptAct_Toggle_OffOut_61(object o, System.EventArgs e)
+	{
+		Relay_OffOut_61();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_61(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_61();
+	}
+
+	void Instance_OnEnterTrigger_63(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_63 = e.GameObject;
+		Relay_OnEnterTrigger_63();
+	}
+
+	void Instance_OnExitTrigger_63(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_63 = e.GameObject;
+		Relay_OnExitTrigger_63();
+	}
+
+	void Instance_WhileInsideTrigger_63(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_63 = e.GameObject;
+		Relay_WhileInsideTrigger_63();
+	}
+
+	void uScriptAct_Toggle_OnOut_65(object o, System.EventArgs e)
+	{
+		Relay_OnOut_65();
+	}
+
+	void uScriptAct_Toggle_OffOut_65(object o, System.EventArgs e)
+	{
+		Relay_OffOut_65();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_65(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_65();
+	}
+
+	void Instance_OnEnterTrigger_67(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_67 = e.GameObject;
+		Relay_OnEnterTrigger_67();
+	}
+
+	void Instance_OnExitTrigger_67(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_67 = e.GameObject;
+		Relay_OnExitTrigger_67();
+	}
+
+	void Instance_WhileInsideTrigger_67(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_67 = e.GameObject;
+		Relay_WhileInsideTrigger_67();
+	}
+
+	void uScriptAct_Toggle_OnOut_69(object o, System.EventArgs e)
+	{
+		Relay_OnOut_69();
+	}
+
+	void uScriptAct_Toggle_OffOut_69(object o, System.EventArgs e)
+	{
+		Relay_OffOut_69();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_69(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_69();
+	}
+
+	void Instance_OnEnterTrigger_71(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_71 = e.GameObject;
+		Relay_OnEnterTrigger_71();
+	}
+
+	void Instance_OnExitTrigger_71(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_71 = e.GameObject;
+		Relay_OnExitTrigger_71();
+	}
+
+	void Instance_WhileInsideTrigger_71(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_71 = e.GameObject;
+		Relay_WhileInsideTrigger_71();
+	}
+
+	void uScriptAct_Toggle_OnOut_72(object o, System.EventArgs e)
+	{
+		Relay_OnOut_72();
+	}
+
+	void uScriptAct_Toggle_OffOut_72(object o, System.EventArgs e)
+	{
+		Relay_OffOut_72();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_72(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_72();
+	}
+
+	void Instance_OnEnterTrigger_73(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_73 = e.GameObject;
+		Relay_OnEnterTrigger_73();
+	}
+
+	void Instance_OnExitTrigger_73(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_73 = e.GameObject;
+		Relay_OnExitTrigger_73();
+	}
+
+	void Instance_WhileInsideTrigger_73(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_73 = e.GameObject;
+		Relay_WhileInsideTrigger_73();
+	}
+
+	void Instance_OnEnterTrigger_74(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_74 = e.GameObject;
+		Relay_OnEnterTrigger_74();
+	}
+
+	void Instance_OnExitTrigger_74(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_74 = e.GameObject;
+		Relay_OnExitTrigger_74();
+	}
+
+	void Instance_WhileInsideTrigger_74(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_74 = e.GameObject;
+		Relay_WhileInsideTrigger_74();
+	}
+
+	void uScriptAct_Toggle_OnOut_76(object o, System.EventArgs e)
+	{
+		Relay_OnOut_76();
+	}
+
+	void uScriptAct_Toggle_OffOut_76(object o, System.EventArgs e)
+	{
+		Relay_OffOut_76();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_76(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_76();
+	}
+
+	void Instance_OnEnterTrigger_79(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_79 = e.GameObject;
+		Relay_OnEnterTrigger_79();
+	}
+
+	void Instance_OnExitTrigger_79(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_79 = e.GameObject;
+		Relay_OnExitTrigger_79();
+	}
+
+	void Instance_WhileInsideTrigger_79(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_79 = e.GameObject;
+		Relay_WhileInsideTrigger_79();
+	}
+
+	void Instance_OnEnterTrigger_83(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_83 = e.GameObject;
+		Relay_OnEnterTrigger_83();
+	}
+
+	void Instance_OnExitTrigger_83(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_83 = e.GameObject;
+		Relay_OnExitTrigger_83();
+	}
+
+	void Instance_WhileInsideTrigger_83(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_83 = e.GameObject;
+		Relay_WhileInsideTrigger_83();
+	}
+
+	void Instance_OnEnterTrigger_84(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_84 = e.GameObject;
+		Relay_OnEnterTrigger_84();
+	}
+
+	void Instance_OnExitTrigger_84(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_84 = e.GameObject;
+		Relay_OnExitTrigger_84();
+	}
+
+	void Instance_WhileInsideTrigger_84(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_84 = e.GameObject;
+		Relay_WhileInsideTrigger_84();
+	}
+
+	void uScriptAct_Toggle_OnOut_85(object o, System.EventArgs e)
+	{
+		Relay_OnOut_85();
+	}
+
+	void uScriptAct_Toggle_OffOut_85(object o, System.EventArgs e)
+	{
+		Relay_OffOut_85();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_85(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_85();
+	}
+
+	void Instance_OnEnterTrigger_89(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_89 = e.GameObject;
+		Relay_OnEnterTrigger_89();
+	}
+
+	void Instance_OnExitTrigger_89(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_89 = e.GameObject;
+		Relay_OnExitTrigger_89();
+	}
+
+	void Instance_WhileInsideTrigger_89(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_89 = e.GameObject;
+		Relay_WhileInsideTrigger_89();
+	}
+
+	void Instance_OnEnterTrigger_90(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_90 = e.GameObject;
+		Relay_OnEnterTrigger_90();
+	}
+
+	void Instance_OnExitTrigger_90(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_90 = e.GameObject;
+		Relay_OnExitTrigger_90();
+	}
+
+	void Instance_WhileInsideTrigger_90(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_90 = e.GameObject;
+		Relay_WhileInsideTrigger_90();
+	}
+
+	void Instance_OnEnterTrigger_93(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_93 = e.GameObject;
+		Relay_OnEnterTrigger_93();
+	}
+
+	void Instance_OnExitTrigger_93(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_93 = e.GameObject;
+		Relay_OnExitTrigger_93();
+	}
+
+	void Instance_WhileInsideTrigger_93(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_93 = e.GameObject;
+		Relay_WhileInsideTrigger_93();
+	}
+
+	void uScriptAct_Toggle_OnOut_98(object o, System.EventArgs e)
+	{
+		Relay_OnOut_98();
+	}
+
+	void uScriptAct_Toggle_OffOut_98(object o, System.EventArgs e)
+	{
+		Relay_OffOut_98();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_98(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_98();
+	}
+
+	void Instance_OnEnterTrigger_100(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_100 = e.GameObject;
+		Relay_OnEnterTrigger_100();
+	}
+
+	void Instance_OnExitTrigger_100(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_100 = e.GameObject;
+		Relay_OnExitTrigger_100();
+	}
+
+	void Instance_WhileInsideTrigger_100(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_100 = e.GameObject;
+		Relay_WhileInsideTrigger_100();
+	}
+
+	void uScriptAct_Toggle_OnOut_101(object o, System.EventArgs e)
+	{
+		Relay_OnOut_101();
+	}
+
+	void uScriptAct_Toggle_OffOut_101(object o, System.EventArgs e)
+	{
+		Relay_OffOut_101();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_101(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_101();
+	}
+
+	void uScriptAct_Toggle_OnOut_103(object o, System.EventArgs e)
+	{
+		Relay_OnOut_103();
+	}
+
+	void uScriptAct_Toggle_OffOut_103(object o, System.EventArgs e)
+	{
+		Relay_OffOut_103();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_103(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_103();
+	}
+
+	void uScriptAct_Toggle_OnOut_104(object o, System.EventArgs e)
+	{
+		Relay_OnOut_104();
+	}
+
+	void uScriptAct_Toggle_OffOut_104(object o, System.EventArgs e)
+	{
+		Relay_OffOut_104();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_104(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_104();
+	}
+
+	void uScriptAct_Toggle_OnOut_105(object o, System.EventArgs e)
+	{
+		Relay_OnOut_105();
+	}
+
+	void uScriptAct_Toggle_OffOut_105(object o, System.EventArgs e)
+	{
+		Relay_OffOut_105();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_105(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_105();
+	}
+
+	void uScriptAct_Toggle_OnOut_106(object o, System.EventArgs e)
+	{
+		Relay_OnOut_106();
+	}
+
+	void uScriptAct_Toggle_OffOut_106(object o, System.EventArgs e)
+	{
+		Relay_OffOut_106();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_106(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_106();
+	}
+
+	void uScriptAct_Toggle_OnOut_109(object o, System.EventArgs e)
+	{
+		Relay_OnOut_109();
+	}
+
+	void uScriptAct_Toggle_OffOut_109(object o, System.EventArgs e)
+	{
+		Relay_OffOut_109();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_109(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_109();
+	}
+
+	void Instance_OnEnterTrigger_110(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_110 = e.GameObject;
+		Relay_OnEnterTrigger_110();
+	}
+
+	void Instance_OnExitTrigger_110(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_110 = e.GameObject;
+		Relay_OnExitTrigger_110();
+	}
+
+	void Instance_WhileInsideTrigger_110(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_110 = e.GameObject;
+		Relay_WhileInsideTrigger_110();
+	}
+
+	void uScriptAct_Toggle_OnOut_117(object o, System.EventArgs e)
+	{
+		Relay_OnOut_117();
+	}
+
+	void uScriptAct_Toggle_OffOut_117(object o, System.EventArgs e)
+	{
+		Relay_OffOut_117();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_117(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_117();
+	}
+
+	void uScriptAct_Toggle_OnOut_119(object o, System.EventArgs e)
+	{
+		Relay_OnOut_119();
+	}
+
+	void uScriptAct_Toggle_OffOut_119(object o, System.EventArgs e)
+	{
+		Relay_OffOut_119();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_119(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_119();
+	}
+
+	void Instance_OnEnterTrigger_121(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_121 = e.GameObject;
+		Relay_OnEnterTrigger_121();
+	}
+
+	void Instance_OnExitTrigger_121(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_121 = e.GameObject;
+		Relay_OnExitTrigger_121();
+	}
+
+	void Instance_WhileInsideTrigger_121(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_121 = e.GameObject;
+		Relay_WhileInsideTrigger_121();
+	}
+
+	void uScriptAct_Toggle_OnOut_122(object o, System.EventArgs e)
+	{
+		Relay_OnOut_122();
+	}
+
+	void uScriptAct_Toggle_OffOut_122(object o, System.EventArgs e)
+	{
+		Relay_OffOut_122();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_122(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_122();
+	}
+
+	void Instance_OnEnterTrigger_126(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_126 = e.GameObject;
+		Relay_OnEnterTrigger_126();
+	}
+
+	void Instance_OnExitTrigger_126(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_126 = e.GameObject;
+		Relay_OnExitTrigger_126();
+	}
+
+	void Instance_WhileInsideTrigger_126(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_126 = e.GameObject;
+		Relay_WhileInsideTrigger_126();
+	}
+
+	void uScriptAct_Toggle_OnOut_127(object o, System.EventArgs e)
+	{
+		Relay_OnOut_127();
+	}
+
+	void uScriptAct_Toggle_OffOut_127(object o, System.EventArgs e)
+	{
+		Relay_OffOut_127();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_127(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_127();
+	}
+
+	void Instance_OnEnterTrigger_130(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_130 = e.GameObject;
+		Relay_OnEnterTrigger_130();
+	}
+
+	void Instance_OnExitTrigger_130(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_130 = e.GameObject;
+		Relay_OnExitTrigger_130();
+	}
+
+	void Instance_WhileInsideTrigger_130(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_130 = e.GameObject;
+		Relay_WhileInsideTrigger_130();
+	}
+
+	void uScriptAct_Toggle_OnOut_131(object o, System.EventArgs e)
+	{
+		Relay_OnOut_131();
+	}
+
+	void uScriptAct_Toggle_OffOut_131(object o, System.EventArgs e)
+	{
+		Relay_OffOut_131();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_131(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_131();
+	}
+
+	void uScriptAct_Toggle_OnOut_133(object o, System.EventArgs e)
+	{
+		Relay_OnOut_133();
+	}
+
+	void uScriptAct_Toggle_OffOut_133(object o, System.EventArgs e)
+	{
+		Relay_OffOut_133();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_133(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_133();
+	}
+
+	void uScriptAct_Toggle_OnOut_136(object o, System.EventArgs e)
+	{
+		Relay_OnOut_136();
+	}
+
+	void uScriptAct_Toggle_OffOut_136(object o, System.EventArgs e)
+	{
+		Relay_OffOut_136();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_136(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_136();
+	}
+
+	void Instance_OnEnterTrigger_138(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_138 = e.GameObject;
+		Relay_OnEnterTrigger_138();
+	}
+
+	void Instance_OnExitTrigger_138(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_138 = e.GameObject;
+		Relay_OnExitTrigger_138();
+	}
+
+	void Instance_WhileInsideTrigger_138(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_138 = e.GameObject;
+		Relay_WhileInsideTrigger_138();
+	}
+
+	void Instance_OnEnterTrigger_140(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_140 = e.GameObject;
+		Relay_OnEnterTrigger_140();
+	}
+
+	void Instance_OnExitTrigger_140(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_140 = e.GameObject;
+		Relay_OnExitTrigger_140();
+	}
+
+	void Instance_WhileInsideTrigger_140(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_140 = e.GameObject;
+		Relay_WhileInsideTrigger_140();
+	}
+
+	void uScriptAct_Toggle_OnOut_141(object o, System.EventArgs e)
+	{
+		Relay_OnOut_141();
+	}
+
+	void uScriptAct_Toggle_OffOut_141(object o, System.EventArgs e)
+	{
+		Relay_OffOut_141();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_141(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_141();
+	}
+
+	void Instance_OnEnterTrigger_142(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_142 = e.GameObject;
+		Relay_OnEnterTrigger_142();
+	}
+
+	void Instance_OnExitTrigger_142(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_142 = e.GameObject;
+		Relay_OnExitTrigger_142();
+	}
+
+	void Instance_WhileInsideTrigger_142(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_142 = e.GameObject;
+		Relay_WhileInsideTrigger_142();
+	}
+
+	void uScriptAct_Toggle_OnOut_143(object o, System.EventArgs e)
+	{
+		Relay_OnOut_143();
+	}
+
+	void uScriptAct_Toggle_OffOut_143(object o, System.EventArgs e)
+	{
+		Relay_OffOut_143();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_143(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_143();
+	}
+
+	void Instance_OnEnterTrigger_144(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_144 = e.GameObject;
+		Relay_OnEnterTrigger_144();
+	}
+
+	void Instance_OnExitTrigger_144(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_144 = e.GameObject;
+		Relay_OnExitTrigger_144();
+	}
+
+	void Instance_WhileInsideTrigger_144(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_144 = e.GameObject;
+		Relay_WhileInsideTrigger_144();
+	}
+
+	void Instance_OnEnterTrigger_145(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_145 = e.GameObject;
+		Relay_OnEnterTrigger_145();
+	}
+
+	void Instance_OnExitTrigger_145(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_145 = e.GameObject;
+		Relay_OnExitTrigger_145();
+	}
+
+	void Instance_WhileInsideTrigger_145(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_145 = e.GameObject;
+		Relay_WhileInsideTrigger_145();
+	}
+
+	void uScriptAct_Toggle_OnOut_147(object o, System.EventArgs e)
+	{
+		Relay_OnOut_147();
+	}
+
+	void uScriptAct_Toggle_OffOut_147(object o, System.EventArgs e)
+	{
+		Relay_OffOut_147();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_147(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_147();
+	}
+
+	void Instance_OnEnterTrigger_150(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_150 = e.GameObject;
+		Relay_OnEnterTrigger_150();
+	}
+
+	void Instance_OnExitTrigger_150(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_150 = e.GameObject;
+		Relay_OnExitTrigger_150();
+	}
+
+	void Instance_WhileInsideTrigger_150(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_150 = e.GameObject;
+		Relay_WhileInsideTrigger_150();
+	}
+
+	void Instance_OnEnterTrigger_151(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_151 = e.GameObject;
+		Relay_OnEnterTrigger_151();
+	}
+
+	void Instance_OnExitTrigger_151(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_151 = e.GameObject;
+		Relay_OnExitTrigger_151();
+	}
+
+	void Instance_WhileInsideTrigger_151(object o, uScript_Triggers.TriggerEventArgs e)
+	{
+		event_UnityEngine_GameObject_GameObject_151 = e.GameObject;
+		Relay_WhileInsideTrigger_151();
+	}
+
+	void uScriptAct_Toggle_OnOut_153(object o, System.EventArgs e)
+	{
+		Relay_OnOut_153();
+	}
+
+	void uScriptAct_Toggle_OffOut_153(object o, System.EventArgs e)
+	{
+		Relay_OffOut_153();
+	}
+
+	void uScriptAct_Toggle_ToggleOut_153(object o, System.EventArgs e)
+	{
+		Relay_ToggleOut_153();
+	}
 #endregion
 #region Node Properties
 #endregion

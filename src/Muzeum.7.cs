@@ -4,6 +4,596 @@
 public partial class Muzeum : uScriptLogic
 {
    /// <summary>
+   /// Asks the application to quit.
+   /// </summary>
+   private void Relay_In_0()
+   {
+      logic_uScriptAct_Quit_uScriptAct_Quit_0.In( );
+   }
+
+   void Relay_KeyEvent_1()
+   {
+      Relay_In_2();
+   }
+
+   /// <summary>
+   /// Escape going down quits and sets the cursor from logic_uScriptAct_ShowMouseCursor_show_3.
+   /// </summary>
+   private void Relay_In_2()
+   {
+      logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_2.In( logic_uScriptAct_OnInputEventFilter_KeyCode_2 );
+      logic_uScriptAct_OnInputEventFilter_KeyDown_2 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_2.KeyDown;
+      logic_uScriptAct_OnInputEventFilter_KeyHeld_2 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_2.KeyHeld;
+      logic_uScriptAct_OnInputEventFilter_KeyUp_2 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_2.KeyUp;
+      if (logic_uScriptAct_OnInputEventFilter_KeyDown_2 == true)
+      {
+         Relay_In_0();
+         Relay_In_3();
+      }
+   }
+
+   private void Relay_In_3()
+   {
+      logic_uScriptAct_ShowMouseCursor_uScriptAct_ShowMouseCursor_3.In( logic_uScriptAct_ShowMouseCursor_show_3 );
+   }
+
+   void Relay_uScriptStart_4()
+   {
+      Relay_In_5();
+   }
+
+   void Relay_uScriptLateStart_4()
+   {
+   }
+
+   /// <summary>
+   /// Sets the thirty artefacts turning; Update steps the node every frame from then on.
+   /// </summary>
+   private void Relay_In_5()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      OutputList.AddRange(local_7_UnityEngine_GameObjectArray);
+      logic_uScriptAct_Rotate_Target_5 =  OutputList.ToArray();
+      logic_uScriptAct_Rotate_uScriptAct_Rotate_5.In( logic_uScriptAct_Rotate_Target_5, logic_uScriptAct_Rotate_Degrees_5, logic_uScriptAct_Rotate_Axis_5, logic_uScriptAct_Rotate_Seconds_5, logic_uScriptAct_Rotate_Loop_5 );
+   }
+
+   void Relay_uScriptStart_6()
+   {
+      Relay_In_10();
+   }
+
+   void Relay_uScriptLateStart_6()
+   {
+   }
+
+   void Relay_uScriptStart_8()
+   {
+      Relay_TurnOff_9();
+      Relay_TurnOff_27();
+      Relay_TurnOff_28();
+   }
+
+   void Relay_uScriptLateStart_8()
+   {
+   }
+
+   void Relay_OnOut_9()
+   {
+   }
+   void Relay_OffOut_9()
+   {
+   }
+
+   void Relay_ToggleOut_9()
+   {
+   }
+
+   /// <summary>
+   /// Hides the eight group texts and the thirty captions.
+   /// </summary>
+   private void Relay_TurnOff_9()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      OutputList.AddRange(local_13_UnityEngine_GameObjectArray);
+      OutputList.AddRange(local_35_UnityEngine_GameObjectArray);
+      logic_uScriptAct_Toggle_Target_9 =  OutputList.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_9.TurnOff( logic_uScriptAct_Toggle_Target_9, logic_uScriptAct_Toggle_IgnoreChildren_9 );
+   }
+
+   /// <summary>
+   /// The title view: from Camera to Camera_START.
+   /// </summary>
+   private void Relay_In_10()
+   {
+      if (local_11_UnityEngine_GameObject_previous != local_11_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_11_UnityEngine_GameObject_previous = local_11_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_SwitchCameras_FromCamera_10 = local_11_UnityEngine_GameObject;
+      if (local_12_UnityEngine_GameObject_previous != local_12_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_12_UnityEngine_GameObject_previous = local_12_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_SwitchCameras_Target_10 = local_12_UnityEngine_GameObject;
+      logic_uScriptAct_SwitchCameras_uScriptAct_SwitchCameras_10.In( logic_uScriptAct_SwitchCameras_FromCamera_10, logic_uScriptAct_SwitchCameras_Target_10, logic_uScriptAct_SwitchCameras_EnableAudioListener_10 );
+   }
+
+   /// <summary>
+   /// Return, the moment it goes down, steps the switch between walking in and going back.
+   /// </summary>
+   private void Relay_In_14()
+   {
+      logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_14.In( logic_uScriptAct_OnInputEventFilter_KeyCode_14 );
+      logic_uScriptAct_OnInputEventFilter_KeyDown_14 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_14.KeyDown;
+      logic_uScriptAct_OnInputEventFilter_KeyHeld_14 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_14.KeyHeld;
+      logic_uScriptAct_OnInputEventFilter_KeyUp_14 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_14.KeyUp;
+      if (logic_uScriptAct_OnInputEventFilter_KeyDown_14 == true)
+      {
+         Relay_In_152();
+      }
+   }
+
+   void Relay_KeyEvent_15()
+   {
+      Relay_In_14();
+   }
+
+   /// <summary>
+   /// Walking in: from Camera_START to Camera.
+   /// </summary>
+   private void Relay_In_18()
+   {
+      if (local_16_UnityEngine_GameObject_previous != local_16_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_16_UnityEngine_GameObject_previous = local_16_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_SwitchCameras_FromCamera_18 = local_16_UnityEngine_GameObject;
+      if (local_17_UnityEngine_GameObject_previous != local_17_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_17_UnityEngine_GameObject_previous = local_17_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_SwitchCameras_Target_18 = local_17_UnityEngine_GameObject;
+      logic_uScriptAct_SwitchCameras_uScriptAct_SwitchCameras_18.In( logic_uScriptAct_SwitchCameras_FromCamera_18, logic_uScriptAct_SwitchCameras_Target_18, logic_uScriptAct_SwitchCameras_EnableAudioListener_18 );
+   }
+
+   void Relay_OnOut_19()
+   {
+   }
+   void Relay_OffOut_19()
+   {
+   }
+
+   void Relay_ToggleOut_19()
+   {
+   }
+
+   private void Relay_TurnOff_19()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      if (local_20_UnityEngine_GameObject_previous != local_20_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_20_UnityEngine_GameObject_previous = local_20_UnityEngine_GameObject;
+      }
+      OutputList.Add(local_20_UnityEngine_GameObject);
+      logic_uScriptAct_Toggle_Target_19 =  OutputList.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_19.TurnOff( logic_uScriptAct_Toggle_Target_19, logic_uScriptAct_Toggle_IgnoreChildren_19 );
+   }
+
+   void Relay_OnOut_21()
+   {
+   }
+   void Relay_OffOut_21()
+   {
+   }
+
+   void Relay_ToggleOut_21()
+   {
+   }
+
+   private void Relay_TurnOn_21()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      OutputList.AddRange(local_22_UnityEngine_GameObjectArray);
+      logic_uScriptAct_Toggle_Target_21 =  OutputList.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_21.TurnOn( logic_uScriptAct_Toggle_Target_21, logic_uScriptAct_Toggle_IgnoreChildren_21 );
+   }
+
+   void Relay_OnOut_23()
+   {
+   }
+   void Relay_OffOut_23()
+   {
+   }
+
+   void Relay_ToggleOut_23()
+   {
+   }
+
+   private void Relay_TurnOn_23()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      if (local_24_UnityEngine_GameObject_previous != local_24_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_24_UnityEngine_GameObject_previous = local_24_UnityEngine_GameObject;
+      }
+      OutputList.Add(local_24_UnityEngine_GameObject);
+      logic_uScriptAct_ToggleComponent_Target_23 =  OutputList.ToArray();
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_23.TurnOn( logic_uScriptAct_ToggleComponent_Target_23, logic_uScriptAct_ToggleComponent_ComponentName_23 );
+   }
+
+   void Relay_OnOut_25()
+   {
+   }
+   void Relay_OffOut_25()
+   {
+   }
+
+   void Relay_ToggleOut_25()
+   {
+   }
+
+   private void Relay_TurnOn_25()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      if (local_26_UnityEngine_GameObject_previous != local_26_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_26_UnityEngine_GameObject_previous = local_26_UnityEngine_GameObject;
+      }
+      OutputList.Add(local_26_UnityEngine_GameObject);
+      logic_uScriptAct_ToggleComponent_Target_25 =  OutputList.ToArray();
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_25.TurnOn( logic_uScriptAct_ToggleComponent_Target_25, logic_uScriptAct_ToggleComponent_ComponentName_25 );
+   }
+
+   void Relay_OnOut_27()
+   {
+   }
+   void Relay_OffOut_27()
+   {
+   }
+
+   void Relay_ToggleOut_27()
+   {
+   }
+
+   private void Relay_TurnOff_27()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      if (local_29_UnityEngine_GameObject_previous != local_29_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_29_UnityEngine_GameObject_previous = local_29_UnityEngine_GameObject;
+      }
+      OutputList.Add(local_29_UnityEngine_GameObject);
+      logic_uScriptAct_ToggleComponent_Target_27 =  OutputList.ToArray();
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_27.TurnOff( logic_uScriptAct_ToggleComponent_Target_27, logic_uScriptAct_ToggleComponent_ComponentName_27 );
+   }
+
+   void Relay_OnOut_28()
+   {
+   }
+   void Relay_OffOut_28()
+   {
+   }
+
+   void Relay_ToggleOut_28()
+   {
+   }
+
+   private void Relay_TurnOff_28()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      if (local_30_UnityEngine_GameObject_previous != local_30_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_30_UnityEngine_GameObject_previous = local_30_UnityEngine_GameObject;
+      }
+      OutputList.Add(local_30_UnityEngine_GameObject);
+      logic_uScriptAct_ToggleComponent_Target_28 =  OutputList.ToArray();
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_28.TurnOff( logic_uScriptAct_ToggleComponent_Target_28, logic_uScriptAct_ToggleComponent_ComponentName_28 );
+   }
+
+   void Relay_OnEnterTrigger_31()
+   {
+      // Zone 31 drives relay 32, whose object is local_34.
+      Relay_TurnOn_32();
+   }
+
+   void Relay_OnExitTrigger_31()
+   {
+      Relay_TurnOff_32();
+   }
+
+   void Relay_WhileInsideTrigger_31()
+   {
+   }
+
+   void Relay_OnOut_32()
+   {
+   }
+   void Relay_OffOut_32()
+   {
+   }
+
+   void Relay_ToggleOut_32()
+   {
+   }
+
+   /// <summary>
+   /// Switches on local_34 through node 32; shares its target field with the off relay below.
+   /// </summary>
+   private void Relay_TurnOn_32()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      if (local_34_UnityEngine_GameObject_previous != local_34_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_34_UnityEngine_GameObject_previous = local_34_UnityEngine_GameObject;
+      }
+      OutputList.Add(local_34_UnityEngine_GameObject);
+      logic_uScriptAct_Toggle_Target_32 =  OutputList.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_32.TurnOn( logic_uScriptAct_Toggle_Target_32, logic_uScriptAct_Toggle_IgnoreChildren_32 );
+   }
+
+   private void Relay_TurnOff_32()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      if (local_34_UnityEngine_GameObject_previous != local_34_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_34_UnityEngine_GameObject_previous = local_34_UnityEngine_GameObject;
+      }
+      OutputList.Add(local_34_UnityEngine_GameObject);
+      logic_uScriptAct_Toggle_Target_32 =  OutputList.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_32.TurnOff( logic_uScriptAct_Toggle_Target_32, logic_uScriptAct_Toggle_IgnoreChildren_32 );
+   }
+
+   void Relay_OnOut_37()
+   {
+   }
+   void Relay_OffOut_37()
+   {
+   }
+
+   void Relay_ToggleOut_37()
+   {
+   }
+
+   /// <summary>
+   /// Switches on local_36 through node 37; shares its target field with the off relay below.
+   /// </summary>
+   private void Relay_TurnOn_37()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      if (local_36_UnityEngine_GameObject_previous != local_36_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_36_UnityEngine_GameObject_previous = local_36_UnityEngine_GameObject;
+      }
+      OutputList.Add(local_36_UnityEngine_GameObject);
+      logic_uScriptAct_Toggle_Target_37 =  OutputList.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_37.TurnOn( logic_uScriptAct_Toggle_Target_37, logic_uScriptAct_Toggle_IgnoreChildren_37 );
+   }
+
+   private void Relay_TurnOff_37()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      if (local_36_UnityEngine_GameObject_previous != local_36_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_36_UnityEngine_GameObject_previous = local_36_UnityEngine_GameObject;
+      }
+      OutputList.Add(local_36_UnityEngine_GameObject);
+      logic_uScriptAct_Toggle_Target_37 =  OutputList.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_37.TurnOff( logic_uScriptAct_Toggle_Target_37, logic_uScriptAct_Toggle_IgnoreChildren_37 );
+   }
+
+   void Relay_OnEnterTrigger_39()
+   {
+      // Zone 39 drives relay 37, whose object is local_36.
+      Relay_TurnOn_37();
+   }
+
+   void Relay_OnExitTrigger_39()
+   {
+      Relay_TurnOff_37();
+   }
+
+   void Relay_WhileInsideTrigger_39()
+   {
+   }
+
+   void Relay_OnOut_41()
+   {
+   }
+   void Relay_OffOut_41()
+   {
+   }
+
+   void Relay_ToggleOut_41()
+   {
+   }
+
+   /// <summary>
+   /// Switches on local_40 through node 41; shares its target field with the off relay below.
+   /// </summary>
+   private void Relay_TurnOn_41()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      if (local_40_UnityEngine_GameObject_previous != local_40_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_40_UnityEngine_GameObject_previous = local_40_UnityEngine_GameObject;
+      }
+      OutputList.Add(local_40_UnityEngine_GameObject);
+      logic_uScriptAct_Toggle_Target_41 =  OutputList.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_41.TurnOn( logic_uScriptAct_Toggle_Target_41, logic_uScriptAct_Toggle_IgnoreChildren_41 );
+   }
+
+   private void Relay_TurnOff_41()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      if (local_40_UnityEngine_GameObject_previous != local_40_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_40_UnityEngine_GameObject_previous = local_40_UnityEngine_GameObject;
+      }
+      OutputList.Add(local_40_UnityEngine_GameObject);
+      logic_uScriptAct_Toggle_Target_41 =  OutputList.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_41.TurnOff( logic_uScriptAct_Toggle_Target_41, logic_uScriptAct_Toggle_IgnoreChildren_41 );
+   }
+
+   void Relay_OnEnterTrigger_43()
+   {
+      // Zone 43 drives relay 41, whose object is local_40.
+      Relay_TurnOn_41();
+   }
+
+   void Relay_OnExitTrigger_43()
+   {
+      Relay_TurnOff_41();
+   }
+
+   void Relay_WhileInsideTrigger_43()
+   {
+   }
+
+   void Relay_OnOut_45()
+   {
+   }
+   void Relay_OffOut_45()
+   {
+   }
+
+   void Relay_ToggleOut_45()
+   {
+   }
+
+   /// <summary>
+   /// Switches on local_44 through node 45; shares its target field with the off relay below.
+   /// </summary>
+   private void Relay_TurnOn_45()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      if (local_44_UnityEngine_GameObject_previous != local_44_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_44_UnityEngine_GameObject_previous = local_44_UnityEngine_GameObject;
+      }
+      OutputList.Add(local_44_UnityEngine_GameObject);
+      logic_uScriptAct_Toggle_Target_45 =  OutputList.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_45.TurnOn( logic_uScriptAct_Toggle_Target_45, logic_uScriptAct_Toggle_IgnoreChildren_45 );
+   }
+
+   private void Relay_TurnOff_45()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      if (local_44_UnityEngine_GameObject_previous != local_44_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_44_UnityEngine_GameObject_previous = local_44_UnityEngine_GameObject;
+      }
+      OutputList.Add(local_44_UnityEngine_GameObject);
+      logic_uScriptAct_Toggle_Target_45 =  OutputList.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_45.TurnOff( logic_uScriptAct_Toggle_Target_45, logic_uScriptAct_Toggle_IgnoreChildren_45 );
+   }
+
+   void Relay_OnEnterTrigger_47()
+   {
+      // Zone 47 drives relay 45, whose object is local_44.
+      Relay_TurnOn_45();
+   }
+
+   void Relay_OnExitTrigger_47()
+   {
+      Relay_TurnOff_45();
+   }
+
+   void Relay_WhileInsideTrigger_47()
+   {
+   }
+
+   void Relay_OnOut_49()
+   {
+   }
+   void Relay_OffOut_49()
+   {
+   }
+
+   void Relay_ToggleOut_49()
+   {
+   }
+
+   /// <summary>
+   /// Switches on local_48 through node 49; shares its target field with the off relay below.
+   /// </summary>
+   private void Relay_TurnOn_49()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      if (local_48_UnityEngine_GameObject_previous != local_48_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_48_UnityEngine_GameObject_previous = local_48_UnityEngine_GameObject;
+      }
+      OutputList.Add(local_48_UnityEngine_GameObject);
+      logic_uScriptAct_Toggle_Target_49 =  OutputList.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_49.TurnOn( logic_uScriptAct_Toggle_Target_49, logic_uScriptAct_Toggle_IgnoreChildren_49 );
+   }
+
+   private void Relay_TurnOff_49()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      if (local_48_UnityEngine_GameObject_previous != local_48_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_48_UnityEngine_GameObject_previous = local_48_UnityEngine_GameObject;
+      }
+      OutputList.Add(local_48_UnityEngine_GameObject);
+      logic_uScriptAct_Toggle_Target_49 =  OutputList.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_49.TurnOff( logic_uScriptAct_Toggle_Target_49, logic_uScriptAct_Toggle_IgnoreChildren_49 );
+   }
+
+   void Relay_OnEnterTrigger_51()
+   {
+      // Zone 51 drives relay 49, whose object is local_48.
+      Relay_TurnOn_49();
+   }
+
+   void Relay_OnExitTrigger_51()
+   {
+      Relay_TurnOff_49();
+   }
+
+   void Relay_WhileInsideTrigger_51()
+   {
+   }
+
+   void Relay_OnOut_53()
+   {
+   }
+   void Relay_OffOut_53()
+   {
+   }
+
+   void Relay_ToggleOut_53()
+   {
+   }
+
+   /// <summary>
+   /// Switches on local_52 through node 53; shares its target field with the off relay below.
+   /// </summary>
+   private void Relay_TurnOn_53()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      if (local_52_UnityEngine_GameObject_previous != local_52_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_52_UnityEngine_GameObject_previous = local_52_UnityEngine_GameObject;
+      }
+      OutputList.Add(local_52_UnityEngine_GameObject);
+      logic_uScriptAct_Toggle_Target_53 =  OutputList.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_53.TurnOn( logic_uScriptAct_Toggle_Target_53, logic_uScriptAct_Toggle_IgnoreChildren_53 );
+   }
+
+   private void Relay_TurnOff_53()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> OutputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      if (local_52_UnityEngine_GameObject_previous != local_52_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_52_UnityEngine_GameObject_previous = local_52_UnityEngine_GameObject;
+      }
+      OutputList.Add(local_52_UnityEngine_GameObject);
+      logic_uScriptAct_Toggle_Target_53 =  OutputList.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_53.TurnOff( logic_uScriptAct_Toggle_Target_53, logic_uScriptAct_Toggle_IgnoreChildren_53 );
+   }
+
+   /// <summary>
    /// Flips local_52 instead of forcing a state, so calling it twice returns the object to where it
    /// started. The target field and ignore-children flag of node 53 are shared with its on and off
    /// relays.

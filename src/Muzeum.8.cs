@@ -1018,4 +1018,164 @@ public partial class Muzeum : uScriptLogic
     private void Relay_WhileInsideTrigger_145()
     {
     }
+    
+    // Relay_OnOut
+    private void Relay_OnOut_147()
+    {
+    }
+    
+    // Relay_OffOut
+    private void Relay_OffOut_147()
+    {
+    }
+    
+    // Relay_ToggleOut
+    private void Relay_ToggleOut_147()
+    {
+    }
+    
+    /// <summary>
+    /// Node 147 works on local_129, with the same steps as node 105.
+    /// </summary>
+    private void Relay_TurnOn_147()
+    {
+        List<UnityEngine.GameObject> tempList36 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_129_UnityEngine_GameObject_previous ||
+          local_129_UnityEngine_GameObject_previous != local_129_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_129_UnityEngine_GameObject_previous = local_129_UnityEngine_GameObject;
+        }
+        tempList36.Add( local_129_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_147 = tempList36.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_147.TurnOn( logic_uScriptAct_Toggle_Target_147, logic_uScriptAct_Toggle_IgnoreChildren_147 );
+    }
+    
+    /// <summary>
+    /// Off relay for node 147.
+    /// </summary>
+    private void Relay_TurnOff_147()
+    {
+        List<UnityEngine.GameObject> tempList37 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_129_UnityEngine_GameObject_previous ||
+          local_129_UnityEngine_GameObject_previous != local_129_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_129_UnityEngine_GameObject_previous = local_129_UnityEngine_GameObject;
+        }
+        tempList37.Add( local_129_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_147 = tempList37.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_147.TurnOff( logic_uScriptAct_Toggle_Target_147, logic_uScriptAct_Toggle_IgnoreChildren_147 );
+    }
+    
+    /// <summary>
+    /// Zone 150 drives node 119 (local_146).
+    /// </summary>
+    private void Relay_OnEnterTrigger_150()
+    {
+        Relay_TurnOn_119();
+    }
+    
+    private void Relay_OnExitTrigger_150()
+    {
+        Relay_TurnOff_119();
+    }
+    
+    /// <summary>
+    /// Empty. The state set on entering zone 150 holds until exit.
+    /// </summary>
+    private void Relay_WhileInsideTrigger_150()
+    {
+    }
+    
+    /// <summary>
+    /// Zone 151 drives node 141 (local_132).
+    /// </summary>
+    private void Relay_OnEnterTrigger_151()
+    {
+        Relay_TurnOn_141();
+    }
+    
+    private void Relay_OnExitTrigger_151()
+    {
+        Relay_TurnOff_141();
+    }
+    
+    /// <summary>
+    /// Empty. The state set on entering zone 151 holds until exit.
+    /// </summary>
+    private void Relay_WhileInsideTrigger_151()
+    {
+    }
+    
+    /// <summary>
+    /// Return steps this switch. Its outputs are stored in the Output fields, and only the one taken
+    /// is true.
+    /// </summary>
+    private void Relay_In_152()
+    {
+        logic_uScriptCon_Switch_uScriptCon_Switch_152.In( logic_uScriptCon_Switch_Loop_152, logic_uScriptCon_Switch_MaxOutputUsed_152, ref logic_uScriptCon_Switch_CurrentOutput_152 );
+        logic_uScriptCon_Switch_Output1_152 = logic_uScriptCon_Switch_uScriptCon_Switch_152.Output1;
+        logic_uScriptCon_Switch_Output2_152 = logic_uScriptCon_Switch_uScriptCon_Switch_152.Output2;
+        logic_uScriptCon_Switch_Output3_152 = logic_uScriptCon_Switch_uScriptCon_Switch_152.Output3;
+        logic_uScriptCon_Switch_Output4_152 = logic_uScriptCon_Switch_uScriptCon_Switch_152.Output4;
+        logic_uScriptCon_Switch_Output5_152 = logic_uScriptCon_Switch_uScriptCon_Switch_152.Output5;
+        logic_uScriptCon_Switch_Output6_152 = logic_uScriptCon_Switch_uScriptCon_Switch_152.Output6;
+        logic_uScriptCon_Switch_Output7_152 = logic_uScriptCon_Switch_uScriptCon_Switch_152.Output7;
+        logic_uScriptCon_Switch_Output8_152 = logic_uScriptCon_Switch_uScriptCon_Switch_152.Output8;
+        
+        // Output1 walks into the museum.
+        if ( logic_uScriptCon_Switch_Output1_152 == true )
+        {
+            Relay_In_18();
+            Relay_TurnOff_19();
+            Relay_TurnOn_21();
+            Relay_TurnOn_23();
+            Relay_TurnOn_25();
+        }
+        // Output2 goes back to the title view.
+        if ( logic_uScriptCon_Switch_Output2_152 == true )
+        {
+            Relay_In_10();
+            Relay_TurnOn_153();
+            Relay_TurnOff_9();
+            Relay_TurnOff_27();
+            Relay_TurnOff_28();
+        }
+    }
+    
+    // Relay_OnOut
+    private void Relay_OnOut_153()
+    {
+    }
+    
+    // Relay_OffOut
+    private void Relay_OffOut_153()
+    {
+    }
+    
+    // Relay_ToggleOut
+    private void Relay_ToggleOut_153()
+    {
+    }
+    
+    /// <summary>
+    /// Node 153 shows TITULKY again (local_154).
+    /// </summary>
+    private void Relay_TurnOn_153()
+    {
+        List<UnityEngine.GameObject> tempList38 = new List<UnityEngine.GameObject>();
+        
+        if ( null == local_154_UnityEngine_GameObject_previous ||
+          local_154_UnityEngine_GameObject_previous != local_154_UnityEngine_GameObject ||
+          m_RegisteredForEvents == false )
+        {
+            local_154_UnityEngine_GameObject_previous = local_154_UnityEngine_GameObject;
+        }
+        tempList38.Add( local_154_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_153 = tempList38.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_153.TurnOn( logic_uScriptAct_Toggle_Target_153, logic_uScriptAct_Toggle_IgnoreChildren_153 );
+    }
 }
