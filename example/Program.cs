@@ -15,8 +15,9 @@ public static class Program
         string line;
         while ((line = Console.ReadLine()) != null)
         {
-            if (line.Trim() == "") continue;
-            Console.WriteLine(scene.Run(line.Trim()) ?? scene.Status());
+            string command = line.Trim();
+            if (command == "") continue;
+            Console.WriteLine(scene.Run(command) ?? scene.Status());
             if (Engine.QuitRequested)
             {
                 Console.WriteLine("quit");
