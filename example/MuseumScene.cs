@@ -8,7 +8,7 @@ using UnityEngine;
 
 public class MuseumScene
 {
-    public const float FrameSeconds = 0.02f;
+    const float FrameSeconds = 0.02f;
     const string Groups = "ABCDEFGH";
     static readonly int[] LastOfGroup = { 10, 15, 17, 20, 22, 25, 27, 30 };
 
@@ -17,8 +17,7 @@ public class MuseumScene
     readonly List<GameObject> groupTexts = new List<GameObject>(), captions = new List<GameObject>();
     readonly Dictionary<string, GameObject> zones = new Dictionary<string, GameObject>();
     readonly HashSet<GameObject> inside = new HashSet<GameObject>();
-
-    public Muzeum_Component Graph { get; }
+    readonly Muzeum_Component graph;
 
     /// <summary>Builds the scene and runs its first frame.</summary>
     public MuseumScene()
@@ -50,7 +49,7 @@ public class MuseumScene
 
         GameObject master = new GameObject("Master");
         master.AddComponent<uScript_MasterComponent>();
-        Graph = master.AddComponent<Muzeum_Component>();
+        graph = master.AddComponent<Muzeum_Component>();
         Engine.Frame(0f);
     }
 
@@ -86,7 +85,7 @@ public class MuseumScene
         }
         else if (command == "disable" || command == "enable")
         {
-            Graph.enabled = command == "enable";
+            graph.enabled = command == "enable";
         }
         else
         {
