@@ -75,8 +75,9 @@ public class MuseumScene
         else if (words.Length == 2 && (words[0] == "enter" || words[0] == "exit"))
         {
             if (!zones.TryGetValue(words[1], out GameObject zone)) return "unknown zone: " + words[1];
-            if (words[0] == "enter") inside.Add(zone); else inside.Remove(zone);
-            zone.SendMessage(words[0] == "enter" ? "OnTriggerEnter" : "OnTriggerExit", visitor);
+            // As in the engine, a zone hears of an enter or exit only when the visitor crosses its edge.
+            bool crossed = words[0] == "enter" ? inside.Add(zone) : inside.Remove(zone);
+            if (crossed) zone.SendMessage(words[0] == "enter" ? "OnTriggerEnter" : "OnTriggerExit", visitor);
         }
         else if (words.Length == 2 && words[0] == "wait"
             && float.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float seconds) && seconds >= 0)

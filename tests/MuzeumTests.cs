@@ -71,7 +71,8 @@ public class MuzeumTests
     [Fact]
     public void AZoneIsSilentAfterItsTimesToTriggerVisits()
     {
-        Visit("TR_1", "1");
+        scene.Run("enter TR_1");
+        Visit("TR_1", "1"); // entering again from inside is no second visit
         Visit("TR_1", "-");
         for (int visit = 0; visit < 4; visit++) Visit("TR_11", "11");
         Visit("TR_11", "-");
