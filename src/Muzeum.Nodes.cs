@@ -38,18 +38,18 @@ public partial class Muzeum : uScriptLogic
    /// <summary>
    /// 360 degrees about "y" over 60 seconds is one full turn per minute, or 6 degrees per second.
    /// </summary>
-   System.Single logic_uScriptAct_Rotate_Degrees_5 = (float)360;
-   System.String logic_uScriptAct_Rotate_Axis_5 = (string)"y";
+   System.Single logic_uScriptAct_Rotate_Degrees_5 = 360;
+   System.String logic_uScriptAct_Rotate_Axis_5 = "y";
    /// <summary>
    /// Changing Seconds without changing Degrees changes the speed. For example, 360 over 30 seconds
    /// doubles it to 12 degrees per second.
    /// </summary>
-   System.Single logic_uScriptAct_Rotate_Seconds_5 = (float)60;
+   System.Single logic_uScriptAct_Rotate_Seconds_5 = 60;
    /// <summary>
    /// With Loop true the rotation starts again after each full turn, so the object keeps turning
    /// for as long as the graph runs.
    /// </summary>
-   System.Boolean logic_uScriptAct_Rotate_Loop_5 = (bool)true;
+   System.Boolean logic_uScriptAct_Rotate_Loop_5 = true;
    bool logic_uScriptAct_Rotate_Out_5 = true;
    private uScriptAct_Rotate logic_uScriptAct_Rotate_uScriptAct_Rotate_5 = new uScriptAct_Rotate( );
    /// <summary>
@@ -63,7 +63,7 @@ public partial class Muzeum : uScriptLogic
    /// Both SwitchCameras nodes pass EnableAudioListener true, so the audio listener follows the
    /// active camera.
    /// </summary>
-   bool logic_uScriptAct_SwitchCameras_EnableAudioListener_10 = (bool)true;
+   bool logic_uScriptAct_SwitchCameras_EnableAudioListener_10 = true;
    bool logic_uScriptAct_SwitchCameras_Out_10 = true;
    private uScriptAct_SwitchCameras logic_uScriptAct_SwitchCameras_uScriptAct_SwitchCameras_10 = new uScriptAct_SwitchCameras( );
    bool logic_uScriptAct_OnInputEventFilter_KeyDown_14 = true;
@@ -74,7 +74,7 @@ public partial class Muzeum : uScriptLogic
    /// </summary>
    KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_14 = KeyCode.Return;
    private uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_14 = new uScriptAct_OnInputEventFilter( );
-   bool logic_uScriptAct_SwitchCameras_EnableAudioListener_18 = (bool)true;
+   bool logic_uScriptAct_SwitchCameras_EnableAudioListener_18 = true;
    bool logic_uScriptAct_SwitchCameras_Out_18 = true;
    private uScriptAct_SwitchCameras logic_uScriptAct_SwitchCameras_uScriptAct_SwitchCameras_18 = new uScriptAct_SwitchCameras( );
    GameObject[] logic_uScriptAct_Toggle_Target_19 = new GameObject[] {};
@@ -204,8 +204,8 @@ public partial class Muzeum : uScriptLogic
    /// Loop true together with MaxOutputUsed 2 has the switch cycle between Output1 and Output2 and
    /// wrap back to the first. Raising MaxOutputUsed would route into outputs beyond those two.
    /// </summary>
-   bool logic_uScriptCon_Switch_Loop_152 = (bool)true;
-   int logic_uScriptCon_Switch_MaxOutputUsed_152 = (int)2;
+   bool logic_uScriptCon_Switch_Loop_152 = true;
+   int logic_uScriptCon_Switch_MaxOutputUsed_152 = 2;
    /// <summary>
    /// All eight output flags exist whatever MaxOutputUsed is set to, and each starts true. With
    /// MaxOutputUsed at 2, only the first two are in the cycle.

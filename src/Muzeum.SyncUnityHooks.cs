@@ -162,7 +162,7 @@ public partial class Muzeum : uScriptLogic
         }
         // Only the previous-value bookkeeping runs for the camera. No handlers are attached to it,
         // so this block just keeps the previous field in step for the next change test.
-        if (((UnityEngine.Object)local_11_UnityEngine_GameObject_previous != (UnityEngine.Object)local_11_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_11_UnityEngine_GameObject_previous != local_11_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_11_UnityEngine_GameObject_previous = local_11_UnityEngine_GameObject;
         }
@@ -172,7 +172,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_12_UnityEngine_GameObject = GameObject.Find("Camera_START");
         }
-        if (((UnityEngine.Object)local_12_UnityEngine_GameObject_previous != (UnityEngine.Object)local_12_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_12_UnityEngine_GameObject_previous != local_12_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_12_UnityEngine_GameObject_previous = local_12_UnityEngine_GameObject;
         }
@@ -216,7 +216,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_16_UnityEngine_GameObject = GameObject.Find("Camera_START");
         }
-        if (((UnityEngine.Object)local_16_UnityEngine_GameObject_previous != (UnityEngine.Object)local_16_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_16_UnityEngine_GameObject_previous != local_16_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_16_UnityEngine_GameObject_previous = local_16_UnityEngine_GameObject;
         }
@@ -227,7 +227,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_17_UnityEngine_GameObject = GameObject.Find("Camera");
         }
-        if (((UnityEngine.Object)local_17_UnityEngine_GameObject_previous != (UnityEngine.Object)local_17_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_17_UnityEngine_GameObject_previous != local_17_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_17_UnityEngine_GameObject_previous = local_17_UnityEngine_GameObject;
         }
@@ -237,7 +237,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_20_UnityEngine_GameObject = GameObject.Find("TITULKY");
         }
-        if (((UnityEngine.Object)local_20_UnityEngine_GameObject_previous != (UnityEngine.Object)local_20_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_20_UnityEngine_GameObject_previous != local_20_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_20_UnityEngine_GameObject_previous = local_20_UnityEngine_GameObject;
         }
@@ -280,7 +280,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_24_UnityEngine_GameObject = GameObject.Find("Camera");
         }
-        if (((UnityEngine.Object)local_24_UnityEngine_GameObject_previous != (UnityEngine.Object)local_24_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_24_UnityEngine_GameObject_previous != local_24_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_24_UnityEngine_GameObject_previous = local_24_UnityEngine_GameObject;
         }
@@ -288,7 +288,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_26_UnityEngine_GameObject = GameObject.Find("Camera");
         }
-        if (((UnityEngine.Object)local_26_UnityEngine_GameObject_previous != (UnityEngine.Object)local_26_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_26_UnityEngine_GameObject_previous != local_26_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_26_UnityEngine_GameObject_previous = local_26_UnityEngine_GameObject;
         }
@@ -296,7 +296,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_29_UnityEngine_GameObject = GameObject.Find("Camera");
         }
-        if (((UnityEngine.Object)local_29_UnityEngine_GameObject_previous != (UnityEngine.Object)local_29_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_29_UnityEngine_GameObject_previous != local_29_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_29_UnityEngine_GameObject_previous = local_29_UnityEngine_GameObject;
         }
@@ -304,7 +304,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_30_UnityEngine_GameObject = GameObject.Find("Camera");
         }
-        if (((UnityEngine.Object)local_30_UnityEngine_GameObject_previous != (UnityEngine.Object)local_30_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_30_UnityEngine_GameObject_previous != local_30_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_30_UnityEngine_GameObject_previous = local_30_UnityEngine_GameObject;
         }
@@ -319,10 +319,10 @@ public partial class Muzeum : uScriptLogic
         // handlers are first detached from the old object, then the new object is recorded, then
         // handlers are attached to it. When registration is pending and the object has not
         // changed, old and new are the same object, so detach-then-attach leaves exactly one
-        // subscription per event instead of stacking a second one on every call. The casts make
-        // both sides use Unity's equality, so a destroyed object and null compare equal; going
-        // from a destroyed zone to a failed lookup does not count as a change.
-        if (((UnityEngine.Object)local_33_UnityEngine_GameObject_previous != (UnityEngine.Object)local_33_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        // subscription per event instead of stacking a second one on every call. Unity's equality
+        // makes a destroyed object and null compare equal, so going from a destroyed zone to a
+        // failed lookup does not count as a change.
+        if ((local_33_UnityEngine_GameObject_previous != local_33_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 // Unity's null test also skips a previous object that has been destroyed, since
@@ -394,7 +394,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_34_UnityEngine_GameObject = GameObject.Find("P1");
         }
-        if (((UnityEngine.Object)local_34_UnityEngine_GameObject_previous != (UnityEngine.Object)local_34_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_34_UnityEngine_GameObject_previous != local_34_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_34_UnityEngine_GameObject_previous = local_34_UnityEngine_GameObject;
         }
@@ -533,7 +533,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_36_UnityEngine_GameObject = GameObject.Find("P2");
         }
-        if (((UnityEngine.Object)local_36_UnityEngine_GameObject_previous != (UnityEngine.Object)local_36_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_36_UnityEngine_GameObject_previous != local_36_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_36_UnityEngine_GameObject_previous = local_36_UnityEngine_GameObject;
         }
@@ -543,7 +543,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_38_UnityEngine_GameObject = GameObject.Find("TR_2");
         }
-        if (((UnityEngine.Object)local_38_UnityEngine_GameObject_previous != (UnityEngine.Object)local_38_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_38_UnityEngine_GameObject_previous != local_38_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_38_UnityEngine_GameObject_previous)
@@ -592,7 +592,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_40_UnityEngine_GameObject = GameObject.Find("P3");
         }
-        if (((UnityEngine.Object)local_40_UnityEngine_GameObject_previous != (UnityEngine.Object)local_40_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_40_UnityEngine_GameObject_previous != local_40_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_40_UnityEngine_GameObject_previous = local_40_UnityEngine_GameObject;
         }
@@ -601,7 +601,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_42_UnityEngine_GameObject = GameObject.Find("TR_3");
         }
-        if (((UnityEngine.Object)local_42_UnityEngine_GameObject_previous != (UnityEngine.Object)local_42_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_42_UnityEngine_GameObject_previous != local_42_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_42_UnityEngine_GameObject_previous)
@@ -648,7 +648,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_44_UnityEngine_GameObject = GameObject.Find("P4");
         }
-        if (((UnityEngine.Object)local_44_UnityEngine_GameObject_previous != (UnityEngine.Object)local_44_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_44_UnityEngine_GameObject_previous != local_44_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_44_UnityEngine_GameObject_previous = local_44_UnityEngine_GameObject;
         }
@@ -657,7 +657,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_46_UnityEngine_GameObject = GameObject.Find("TR_4");
         }
-        if (((UnityEngine.Object)local_46_UnityEngine_GameObject_previous != (UnityEngine.Object)local_46_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_46_UnityEngine_GameObject_previous != local_46_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_46_UnityEngine_GameObject_previous)
@@ -704,7 +704,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_48_UnityEngine_GameObject = GameObject.Find("P5");
         }
-        if (((UnityEngine.Object)local_48_UnityEngine_GameObject_previous != (UnityEngine.Object)local_48_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_48_UnityEngine_GameObject_previous != local_48_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_48_UnityEngine_GameObject_previous = local_48_UnityEngine_GameObject;
         }
@@ -713,7 +713,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_50_UnityEngine_GameObject = GameObject.Find("TR_5");
         }
-        if (((UnityEngine.Object)local_50_UnityEngine_GameObject_previous != (UnityEngine.Object)local_50_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_50_UnityEngine_GameObject_previous != local_50_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_50_UnityEngine_GameObject_previous)
@@ -760,7 +760,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_52_UnityEngine_GameObject = GameObject.Find("P6");
         }
-        if (((UnityEngine.Object)local_52_UnityEngine_GameObject_previous != (UnityEngine.Object)local_52_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_52_UnityEngine_GameObject_previous != local_52_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_52_UnityEngine_GameObject_previous = local_52_UnityEngine_GameObject;
         }
@@ -769,7 +769,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_54_UnityEngine_GameObject = GameObject.Find("TR_6");
         }
-        if (((UnityEngine.Object)local_54_UnityEngine_GameObject_previous != (UnityEngine.Object)local_54_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_54_UnityEngine_GameObject_previous)
@@ -816,7 +816,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_56_UnityEngine_GameObject = GameObject.Find("P7");
         }
-        if (((UnityEngine.Object)local_56_UnityEngine_GameObject_previous != (UnityEngine.Object)local_56_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_56_UnityEngine_GameObject_previous != local_56_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_56_UnityEngine_GameObject_previous = local_56_UnityEngine_GameObject;
         }
@@ -825,7 +825,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_58_UnityEngine_GameObject = GameObject.Find("TR_7");
         }
-        if (((UnityEngine.Object)local_58_UnityEngine_GameObject_previous != (UnityEngine.Object)local_58_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_58_UnityEngine_GameObject_previous != local_58_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_58_UnityEngine_GameObject_previous)
@@ -872,7 +872,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_60_UnityEngine_GameObject = GameObject.Find("P8");
         }
-        if (((UnityEngine.Object)local_60_UnityEngine_GameObject_previous != (UnityEngine.Object)local_60_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_60_UnityEngine_GameObject_previous != local_60_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_60_UnityEngine_GameObject_previous = local_60_UnityEngine_GameObject;
         }
@@ -881,7 +881,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_62_UnityEngine_GameObject = GameObject.Find("TR_8");
         }
-        if (((UnityEngine.Object)local_62_UnityEngine_GameObject_previous != (UnityEngine.Object)local_62_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_62_UnityEngine_GameObject_previous != local_62_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_62_UnityEngine_GameObject_previous)
@@ -928,7 +928,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_64_UnityEngine_GameObject = GameObject.Find("P9");
         }
-        if (((UnityEngine.Object)local_64_UnityEngine_GameObject_previous != (UnityEngine.Object)local_64_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_64_UnityEngine_GameObject_previous != local_64_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_64_UnityEngine_GameObject_previous = local_64_UnityEngine_GameObject;
         }
@@ -937,7 +937,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_66_UnityEngine_GameObject = GameObject.Find("TR_9");
         }
-        if (((UnityEngine.Object)local_66_UnityEngine_GameObject_previous != (UnityEngine.Object)local_66_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_66_UnityEngine_GameObject_previous != local_66_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_66_UnityEngine_GameObject_previous)
@@ -984,7 +984,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_68_UnityEngine_GameObject = GameObject.Find("P10");
         }
-        if (((UnityEngine.Object)local_68_UnityEngine_GameObject_previous != (UnityEngine.Object)local_68_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_68_UnityEngine_GameObject_previous != local_68_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_68_UnityEngine_GameObject_previous = local_68_UnityEngine_GameObject;
         }
@@ -994,7 +994,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_70_UnityEngine_GameObject = GameObject.Find("TR_10");
         }
-        if (((UnityEngine.Object)local_70_UnityEngine_GameObject_previous != (UnityEngine.Object)local_70_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_70_UnityEngine_GameObject_previous != local_70_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_70_UnityEngine_GameObject_previous)
@@ -1044,7 +1044,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_75_UnityEngine_GameObject = GameObject.Find("P18");
         }
-        if (((UnityEngine.Object)local_75_UnityEngine_GameObject_previous != (UnityEngine.Object)local_75_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_75_UnityEngine_GameObject_previous != local_75_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_75_UnityEngine_GameObject_previous = local_75_UnityEngine_GameObject;
         }
@@ -1052,7 +1052,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_77_UnityEngine_GameObject = GameObject.Find("P19");
         }
-        if (((UnityEngine.Object)local_77_UnityEngine_GameObject_previous != (UnityEngine.Object)local_77_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_77_UnityEngine_GameObject_previous != local_77_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_77_UnityEngine_GameObject_previous = local_77_UnityEngine_GameObject;
         }
@@ -1060,7 +1060,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_78_UnityEngine_GameObject = GameObject.Find("P11");
         }
-        if (((UnityEngine.Object)local_78_UnityEngine_GameObject_previous != (UnityEngine.Object)local_78_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_78_UnityEngine_GameObject_previous != local_78_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_78_UnityEngine_GameObject_previous = local_78_UnityEngine_GameObject;
         }
@@ -1068,7 +1068,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_80_UnityEngine_GameObject = GameObject.Find("P15");
         }
-        if (((UnityEngine.Object)local_80_UnityEngine_GameObject_previous != (UnityEngine.Object)local_80_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_80_UnityEngine_GameObject_previous != local_80_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_80_UnityEngine_GameObject_previous = local_80_UnityEngine_GameObject;
         }
@@ -1077,7 +1077,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_81_UnityEngine_GameObject = GameObject.Find("TR_14");
         }
-        if (((UnityEngine.Object)local_81_UnityEngine_GameObject_previous != (UnityEngine.Object)local_81_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_81_UnityEngine_GameObject_previous != local_81_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_81_UnityEngine_GameObject_previous)
@@ -1124,7 +1124,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_82_UnityEngine_GameObject = GameObject.Find("P13");
         }
-        if (((UnityEngine.Object)local_82_UnityEngine_GameObject_previous != (UnityEngine.Object)local_82_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_82_UnityEngine_GameObject_previous != local_82_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_82_UnityEngine_GameObject_previous = local_82_UnityEngine_GameObject;
         }
@@ -1132,7 +1132,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_86_UnityEngine_GameObject = GameObject.Find("P20");
         }
-        if (((UnityEngine.Object)local_86_UnityEngine_GameObject_previous != (UnityEngine.Object)local_86_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_86_UnityEngine_GameObject_previous != local_86_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_86_UnityEngine_GameObject_previous = local_86_UnityEngine_GameObject;
         }
@@ -1140,7 +1140,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_87_UnityEngine_GameObject = GameObject.Find("P12");
         }
-        if (((UnityEngine.Object)local_87_UnityEngine_GameObject_previous != (UnityEngine.Object)local_87_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_87_UnityEngine_GameObject_previous != local_87_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_87_UnityEngine_GameObject_previous = local_87_UnityEngine_GameObject;
         }
@@ -1148,7 +1148,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_88_UnityEngine_GameObject = GameObject.Find("P17");
         }
-        if (((UnityEngine.Object)local_88_UnityEngine_GameObject_previous != (UnityEngine.Object)local_88_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_88_UnityEngine_GameObject_previous != local_88_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_88_UnityEngine_GameObject_previous = local_88_UnityEngine_GameObject;
         }
@@ -1156,7 +1156,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_91_UnityEngine_GameObject = GameObject.Find("P16");
         }
-        if (((UnityEngine.Object)local_91_UnityEngine_GameObject_previous != (UnityEngine.Object)local_91_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_91_UnityEngine_GameObject_previous != local_91_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_91_UnityEngine_GameObject_previous = local_91_UnityEngine_GameObject;
         }
@@ -1165,7 +1165,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_92_UnityEngine_GameObject = GameObject.Find("TR_15");
         }
-        if (((UnityEngine.Object)local_92_UnityEngine_GameObject_previous != (UnityEngine.Object)local_92_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_92_UnityEngine_GameObject_previous != local_92_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_92_UnityEngine_GameObject_previous)
@@ -1213,7 +1213,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_94_UnityEngine_GameObject = GameObject.Find("TR_17");
         }
-        if (((UnityEngine.Object)local_94_UnityEngine_GameObject_previous != (UnityEngine.Object)local_94_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_94_UnityEngine_GameObject_previous != local_94_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_94_UnityEngine_GameObject_previous)
@@ -1261,7 +1261,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_95_UnityEngine_GameObject = GameObject.Find("TR_11");
         }
-        if (((UnityEngine.Object)local_95_UnityEngine_GameObject_previous != (UnityEngine.Object)local_95_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_95_UnityEngine_GameObject_previous != local_95_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_95_UnityEngine_GameObject_previous)
@@ -1309,7 +1309,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_96_UnityEngine_GameObject = GameObject.Find("TR_12");
         }
-        if (((UnityEngine.Object)local_96_UnityEngine_GameObject_previous != (UnityEngine.Object)local_96_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_96_UnityEngine_GameObject_previous != local_96_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_96_UnityEngine_GameObject_previous)
@@ -1356,7 +1356,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_97_UnityEngine_GameObject = GameObject.Find("P14");
         }
-        if (((UnityEngine.Object)local_97_UnityEngine_GameObject_previous != (UnityEngine.Object)local_97_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_97_UnityEngine_GameObject_previous != local_97_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_97_UnityEngine_GameObject_previous = local_97_UnityEngine_GameObject;
         }
@@ -1365,7 +1365,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_99_UnityEngine_GameObject = GameObject.Find("TR_16");
         }
-        if (((UnityEngine.Object)local_99_UnityEngine_GameObject_previous != (UnityEngine.Object)local_99_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_99_UnityEngine_GameObject_previous != local_99_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_99_UnityEngine_GameObject_previous)
@@ -1413,7 +1413,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_102_UnityEngine_GameObject = GameObject.Find("TR_13");
         }
-        if (((UnityEngine.Object)local_102_UnityEngine_GameObject_previous != (UnityEngine.Object)local_102_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_102_UnityEngine_GameObject_previous != local_102_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_102_UnityEngine_GameObject_previous)
@@ -1461,7 +1461,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_107_UnityEngine_GameObject = GameObject.Find("TR_18");
         }
-        if (((UnityEngine.Object)local_107_UnityEngine_GameObject_previous != (UnityEngine.Object)local_107_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_107_UnityEngine_GameObject_previous != local_107_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_107_UnityEngine_GameObject_previous)
@@ -1509,7 +1509,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_108_UnityEngine_GameObject = GameObject.Find("TR_19");
         }
-        if (((UnityEngine.Object)local_108_UnityEngine_GameObject_previous != (UnityEngine.Object)local_108_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_108_UnityEngine_GameObject_previous != local_108_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_108_UnityEngine_GameObject_previous)
@@ -1557,7 +1557,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_111_UnityEngine_GameObject = GameObject.Find("TR_20");
         }
-        if (((UnityEngine.Object)local_111_UnityEngine_GameObject_previous != (UnityEngine.Object)local_111_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_111_UnityEngine_GameObject_previous != local_111_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_111_UnityEngine_GameObject_previous)
@@ -1605,7 +1605,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_112_UnityEngine_GameObject = GameObject.Find("TR_25");
         }
-        if (((UnityEngine.Object)local_112_UnityEngine_GameObject_previous != (UnityEngine.Object)local_112_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_112_UnityEngine_GameObject_previous != local_112_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_112_UnityEngine_GameObject_previous)
@@ -1654,7 +1654,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_113_UnityEngine_GameObject = GameObject.Find("P27");
         }
-        if (((UnityEngine.Object)local_113_UnityEngine_GameObject_previous != (UnityEngine.Object)local_113_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_113_UnityEngine_GameObject_previous != local_113_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_113_UnityEngine_GameObject_previous = local_113_UnityEngine_GameObject;
         }
@@ -1662,7 +1662,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_114_UnityEngine_GameObject = GameObject.Find("P29");
         }
-        if (((UnityEngine.Object)local_114_UnityEngine_GameObject_previous != (UnityEngine.Object)local_114_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_114_UnityEngine_GameObject_previous != local_114_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_114_UnityEngine_GameObject_previous = local_114_UnityEngine_GameObject;
         }
@@ -1671,7 +1671,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_115_UnityEngine_GameObject = GameObject.Find("TR_23");
         }
-        if (((UnityEngine.Object)local_115_UnityEngine_GameObject_previous != (UnityEngine.Object)local_115_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_115_UnityEngine_GameObject_previous != local_115_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_115_UnityEngine_GameObject_previous)
@@ -1719,7 +1719,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_116_UnityEngine_GameObject = GameObject.Find("TR_27");
         }
-        if (((UnityEngine.Object)local_116_UnityEngine_GameObject_previous != (UnityEngine.Object)local_116_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_116_UnityEngine_GameObject_previous != local_116_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_116_UnityEngine_GameObject_previous)
@@ -1767,7 +1767,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_118_UnityEngine_GameObject = GameObject.Find("TR_21");
         }
-        if (((UnityEngine.Object)local_118_UnityEngine_GameObject_previous != (UnityEngine.Object)local_118_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_118_UnityEngine_GameObject_previous != local_118_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_118_UnityEngine_GameObject_previous)
@@ -1816,7 +1816,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_120_UnityEngine_GameObject = GameObject.Find("P25");
         }
-        if (((UnityEngine.Object)local_120_UnityEngine_GameObject_previous != (UnityEngine.Object)local_120_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_120_UnityEngine_GameObject_previous != local_120_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_120_UnityEngine_GameObject_previous = local_120_UnityEngine_GameObject;
         }
@@ -1825,7 +1825,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_123_UnityEngine_GameObject = GameObject.Find("TR_30");
         }
-        if (((UnityEngine.Object)local_123_UnityEngine_GameObject_previous != (UnityEngine.Object)local_123_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_123_UnityEngine_GameObject_previous != local_123_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_123_UnityEngine_GameObject_previous)
@@ -1872,7 +1872,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_124_UnityEngine_GameObject = GameObject.Find("P23");
         }
-        if (((UnityEngine.Object)local_124_UnityEngine_GameObject_previous != (UnityEngine.Object)local_124_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_124_UnityEngine_GameObject_previous != local_124_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_124_UnityEngine_GameObject_previous = local_124_UnityEngine_GameObject;
         }
@@ -1880,7 +1880,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_125_UnityEngine_GameObject = GameObject.Find("P26");
         }
-        if (((UnityEngine.Object)local_125_UnityEngine_GameObject_previous != (UnityEngine.Object)local_125_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_125_UnityEngine_GameObject_previous != local_125_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_125_UnityEngine_GameObject_previous = local_125_UnityEngine_GameObject;
         }
@@ -1888,7 +1888,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_128_UnityEngine_GameObject = GameObject.Find("P24");
         }
-        if (((UnityEngine.Object)local_128_UnityEngine_GameObject_previous != (UnityEngine.Object)local_128_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_128_UnityEngine_GameObject_previous != local_128_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_128_UnityEngine_GameObject_previous = local_128_UnityEngine_GameObject;
         }
@@ -1896,7 +1896,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_129_UnityEngine_GameObject = GameObject.Find("P22");
         }
-        if (((UnityEngine.Object)local_129_UnityEngine_GameObject_previous != (UnityEngine.Object)local_129_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_129_UnityEngine_GameObject_previous != local_129_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_129_UnityEngine_GameObject_previous = local_129_UnityEngine_GameObject;
         }
@@ -1904,7 +1904,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_132_UnityEngine_GameObject = GameObject.Find("P30");
         }
-        if (((UnityEngine.Object)local_132_UnityEngine_GameObject_previous != (UnityEngine.Object)local_132_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_132_UnityEngine_GameObject_previous != local_132_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_132_UnityEngine_GameObject_previous = local_132_UnityEngine_GameObject;
         }
@@ -1913,7 +1913,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_134_UnityEngine_GameObject = GameObject.Find("TR_22");
         }
-        if (((UnityEngine.Object)local_134_UnityEngine_GameObject_previous != (UnityEngine.Object)local_134_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_134_UnityEngine_GameObject_previous != local_134_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_134_UnityEngine_GameObject_previous)
@@ -1961,7 +1961,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_135_UnityEngine_GameObject = GameObject.Find("TR_24");
         }
-        if (((UnityEngine.Object)local_135_UnityEngine_GameObject_previous != (UnityEngine.Object)local_135_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_135_UnityEngine_GameObject_previous != local_135_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_135_UnityEngine_GameObject_previous)
@@ -2009,7 +2009,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_137_UnityEngine_GameObject = GameObject.Find("TR_26");
         }
-        if (((UnityEngine.Object)local_137_UnityEngine_GameObject_previous != (UnityEngine.Object)local_137_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_137_UnityEngine_GameObject_previous != local_137_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_137_UnityEngine_GameObject_previous)
@@ -2057,7 +2057,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_139_UnityEngine_GameObject = GameObject.Find("TR_28");
         }
-        if (((UnityEngine.Object)local_139_UnityEngine_GameObject_previous != (UnityEngine.Object)local_139_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_139_UnityEngine_GameObject_previous != local_139_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_139_UnityEngine_GameObject_previous)
@@ -2104,7 +2104,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_146_UnityEngine_GameObject = GameObject.Find("P28");
         }
-        if (((UnityEngine.Object)local_146_UnityEngine_GameObject_previous != (UnityEngine.Object)local_146_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_146_UnityEngine_GameObject_previous != local_146_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_146_UnityEngine_GameObject_previous = local_146_UnityEngine_GameObject;
         }
@@ -2112,7 +2112,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_148_UnityEngine_GameObject = GameObject.Find("P21");
         }
-        if (((UnityEngine.Object)local_148_UnityEngine_GameObject_previous != (UnityEngine.Object)local_148_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_148_UnityEngine_GameObject_previous != local_148_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_148_UnityEngine_GameObject_previous = local_148_UnityEngine_GameObject;
         }
@@ -2122,7 +2122,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_149_UnityEngine_GameObject = GameObject.Find("TR_29");
         }
-        if (((UnityEngine.Object)local_149_UnityEngine_GameObject_previous != (UnityEngine.Object)local_149_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_149_UnityEngine_GameObject_previous != local_149_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             {
                 if (null != local_149_UnityEngine_GameObject_previous)
@@ -2171,7 +2171,7 @@ public partial class Muzeum : uScriptLogic
         {
             local_154_UnityEngine_GameObject = GameObject.Find("TITULKY");
         }
-        if (((UnityEngine.Object)local_154_UnityEngine_GameObject_previous != (UnityEngine.Object)local_154_UnityEngine_GameObject || false == m_RegisteredForEvents))
+        if ((local_154_UnityEngine_GameObject_previous != local_154_UnityEngine_GameObject || false == m_RegisteredForEvents))
         {
             local_154_UnityEngine_GameObject_previous = local_154_UnityEngine_GameObject;
         }
