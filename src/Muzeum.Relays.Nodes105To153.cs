@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using System;
-using UnityEngine;
-using Object = UnityEngine.Object;
 
 public partial class Muzeum : uScriptLogic
 {
