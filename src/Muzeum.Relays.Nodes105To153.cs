@@ -7,7 +7,7 @@ public partial class Muzeum : uScriptLogic
     {
         // The list serves only to build the one-element array below. It never holds more than one
         // object.
-        List<UnityEngine.GameObject> tempList0 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         // All three tests lead to the same assignment. After this block the previous field always
         // refers to the current target. The block is skipped only when the two already match and
@@ -19,10 +19,10 @@ public partial class Muzeum : uScriptLogic
         {
             local_77_UnityEngine_GameObject_previous = local_77_UnityEngine_GameObject;
         }
-        tempList0.Add( local_77_UnityEngine_GameObject );
+        OutputList.Add( local_77_UnityEngine_GameObject );
         // Each call builds a new one-element array and replaces the target field, so no earlier
         // target stays in it. If local_77 is null, the array still holds that single null entry.
-        logic_uScriptAct_Toggle_Target_105 = tempList0.ToArray();
+        logic_uScriptAct_Toggle_Target_105 = OutputList.ToArray();
         // TurnOn, TurnOff and Toggle on node 105 all share one target field and one IgnoreChildren
         // flag. Whatever that flag holds applies alike to switching on, switching off and
         // flipping.
@@ -35,7 +35,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOff_105()
     {
-        List<UnityEngine.GameObject> tempList1 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_77_UnityEngine_GameObject_previous ||
           local_77_UnityEngine_GameObject_previous != local_77_UnityEngine_GameObject ||
@@ -43,8 +43,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_77_UnityEngine_GameObject_previous = local_77_UnityEngine_GameObject;
         }
-        tempList1.Add( local_77_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_105 = tempList1.ToArray();
+        OutputList.Add( local_77_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_105 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_105.TurnOff( logic_uScriptAct_Toggle_Target_105, logic_uScriptAct_Toggle_IgnoreChildren_105 );
     }
     
@@ -53,7 +53,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_Toggle_105()
     {
-        List<UnityEngine.GameObject> tempList2 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_77_UnityEngine_GameObject_previous ||
           local_77_UnityEngine_GameObject_previous != local_77_UnityEngine_GameObject ||
@@ -61,8 +61,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_77_UnityEngine_GameObject_previous = local_77_UnityEngine_GameObject;
         }
-        tempList2.Add( local_77_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_105 = tempList2.ToArray();
+        OutputList.Add( local_77_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_105 = OutputList.ToArray();
         // Toggle flips rather than sets. Two calls in a row bring the object back to where it
         // started, unlike the TurnOn and TurnOff relays above.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_105.Toggle( logic_uScriptAct_Toggle_Target_105, logic_uScriptAct_Toggle_IgnoreChildren_105 );
@@ -88,7 +88,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOn_106()
     {
-        List<UnityEngine.GameObject> tempList3 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_97_UnityEngine_GameObject_previous ||
           local_97_UnityEngine_GameObject_previous != local_97_UnityEngine_GameObject ||
@@ -96,8 +96,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_97_UnityEngine_GameObject_previous = local_97_UnityEngine_GameObject;
         }
-        tempList3.Add( local_97_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_106 = tempList3.ToArray();
+        OutputList.Add( local_97_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_106 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_106.TurnOn( logic_uScriptAct_Toggle_Target_106, logic_uScriptAct_Toggle_IgnoreChildren_106 );
     }
     
@@ -106,7 +106,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOff_106()
     {
-        List<UnityEngine.GameObject> tempList4 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_97_UnityEngine_GameObject_previous ||
           local_97_UnityEngine_GameObject_previous != local_97_UnityEngine_GameObject ||
@@ -114,8 +114,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_97_UnityEngine_GameObject_previous = local_97_UnityEngine_GameObject;
         }
-        tempList4.Add( local_97_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_106 = tempList4.ToArray();
+        OutputList.Add( local_97_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_106 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_106.TurnOff( logic_uScriptAct_Toggle_Target_106, logic_uScriptAct_Toggle_IgnoreChildren_106 );
     }
     
@@ -124,7 +124,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_Toggle_106()
     {
-        List<UnityEngine.GameObject> tempList5 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_97_UnityEngine_GameObject_previous ||
           local_97_UnityEngine_GameObject_previous != local_97_UnityEngine_GameObject ||
@@ -132,8 +132,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_97_UnityEngine_GameObject_previous = local_97_UnityEngine_GameObject;
         }
-        tempList5.Add( local_97_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_106 = tempList5.ToArray();
+        OutputList.Add( local_97_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_106 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_106.Toggle( logic_uScriptAct_Toggle_Target_106, logic_uScriptAct_Toggle_IgnoreChildren_106 );
     }
     
@@ -157,7 +157,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOn_109()
     {
-        List<UnityEngine.GameObject> tempList6 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_82_UnityEngine_GameObject_previous ||
           local_82_UnityEngine_GameObject_previous != local_82_UnityEngine_GameObject ||
@@ -165,8 +165,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_82_UnityEngine_GameObject_previous = local_82_UnityEngine_GameObject;
         }
-        tempList6.Add( local_82_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_109 = tempList6.ToArray();
+        OutputList.Add( local_82_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_109 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_109.TurnOn( logic_uScriptAct_Toggle_Target_109, logic_uScriptAct_Toggle_IgnoreChildren_109 );
     }
     
@@ -175,7 +175,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOff_109()
     {
-        List<UnityEngine.GameObject> tempList7 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_82_UnityEngine_GameObject_previous ||
           local_82_UnityEngine_GameObject_previous != local_82_UnityEngine_GameObject ||
@@ -183,8 +183,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_82_UnityEngine_GameObject_previous = local_82_UnityEngine_GameObject;
         }
-        tempList7.Add( local_82_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_109 = tempList7.ToArray();
+        OutputList.Add( local_82_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_109 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_109.TurnOff( logic_uScriptAct_Toggle_Target_109, logic_uScriptAct_Toggle_IgnoreChildren_109 );
     }
     
@@ -193,7 +193,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_Toggle_109()
     {
-        List<UnityEngine.GameObject> tempList8 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_82_UnityEngine_GameObject_previous ||
           local_82_UnityEngine_GameObject_previous != local_82_UnityEngine_GameObject ||
@@ -201,8 +201,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_82_UnityEngine_GameObject_previous = local_82_UnityEngine_GameObject;
         }
-        tempList8.Add( local_82_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_109 = tempList8.ToArray();
+        OutputList.Add( local_82_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_109 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_109.Toggle( logic_uScriptAct_Toggle_Target_109, logic_uScriptAct_Toggle_IgnoreChildren_109 );
     }
     
@@ -254,7 +254,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOn_117()
     {
-        List<UnityEngine.GameObject> tempList9 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_148_UnityEngine_GameObject_previous ||
           local_148_UnityEngine_GameObject_previous != local_148_UnityEngine_GameObject ||
@@ -262,8 +262,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_148_UnityEngine_GameObject_previous = local_148_UnityEngine_GameObject;
         }
-        tempList9.Add( local_148_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_117 = tempList9.ToArray();
+        OutputList.Add( local_148_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_117 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_117.TurnOn( logic_uScriptAct_Toggle_Target_117, logic_uScriptAct_Toggle_IgnoreChildren_117 );
     }
     
@@ -272,7 +272,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOff_117()
     {
-        List<UnityEngine.GameObject> tempList10 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_148_UnityEngine_GameObject_previous ||
           local_148_UnityEngine_GameObject_previous != local_148_UnityEngine_GameObject ||
@@ -280,8 +280,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_148_UnityEngine_GameObject_previous = local_148_UnityEngine_GameObject;
         }
-        tempList10.Add( local_148_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_117 = tempList10.ToArray();
+        OutputList.Add( local_148_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_117 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_117.TurnOff( logic_uScriptAct_Toggle_Target_117, logic_uScriptAct_Toggle_IgnoreChildren_117 );
     }
     
@@ -290,7 +290,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_Toggle_117()
     {
-        List<UnityEngine.GameObject> tempList11 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_148_UnityEngine_GameObject_previous ||
           local_148_UnityEngine_GameObject_previous != local_148_UnityEngine_GameObject ||
@@ -298,8 +298,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_148_UnityEngine_GameObject_previous = local_148_UnityEngine_GameObject;
         }
-        tempList11.Add( local_148_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_117 = tempList11.ToArray();
+        OutputList.Add( local_148_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_117 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_117.Toggle( logic_uScriptAct_Toggle_Target_117, logic_uScriptAct_Toggle_IgnoreChildren_117 );
     }
     
@@ -323,7 +323,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOn_119()
     {
-        List<UnityEngine.GameObject> tempList12 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_146_UnityEngine_GameObject_previous ||
           local_146_UnityEngine_GameObject_previous != local_146_UnityEngine_GameObject ||
@@ -331,8 +331,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_146_UnityEngine_GameObject_previous = local_146_UnityEngine_GameObject;
         }
-        tempList12.Add( local_146_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_119 = tempList12.ToArray();
+        OutputList.Add( local_146_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_119 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_119.TurnOn( logic_uScriptAct_Toggle_Target_119, logic_uScriptAct_Toggle_IgnoreChildren_119 );
     }
     
@@ -341,7 +341,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOff_119()
     {
-        List<UnityEngine.GameObject> tempList13 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_146_UnityEngine_GameObject_previous ||
           local_146_UnityEngine_GameObject_previous != local_146_UnityEngine_GameObject ||
@@ -349,8 +349,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_146_UnityEngine_GameObject_previous = local_146_UnityEngine_GameObject;
         }
-        tempList13.Add( local_146_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_119 = tempList13.ToArray();
+        OutputList.Add( local_146_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_119 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_119.TurnOff( logic_uScriptAct_Toggle_Target_119, logic_uScriptAct_Toggle_IgnoreChildren_119 );
     }
     
@@ -359,7 +359,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_Toggle_119()
     {
-        List<UnityEngine.GameObject> tempList14 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_146_UnityEngine_GameObject_previous ||
           local_146_UnityEngine_GameObject_previous != local_146_UnityEngine_GameObject ||
@@ -367,8 +367,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_146_UnityEngine_GameObject_previous = local_146_UnityEngine_GameObject;
         }
-        tempList14.Add( local_146_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_119 = tempList14.ToArray();
+        OutputList.Add( local_146_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_119 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_119.Toggle( logic_uScriptAct_Toggle_Target_119, logic_uScriptAct_Toggle_IgnoreChildren_119 );
     }
     
@@ -413,7 +413,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOn_122()
     {
-        List<UnityEngine.GameObject> tempList15 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_113_UnityEngine_GameObject_previous ||
           local_113_UnityEngine_GameObject_previous != local_113_UnityEngine_GameObject ||
@@ -421,8 +421,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_113_UnityEngine_GameObject_previous = local_113_UnityEngine_GameObject;
         }
-        tempList15.Add( local_113_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_122 = tempList15.ToArray();
+        OutputList.Add( local_113_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_122 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_122.TurnOn( logic_uScriptAct_Toggle_Target_122, logic_uScriptAct_Toggle_IgnoreChildren_122 );
     }
     
@@ -431,7 +431,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOff_122()
     {
-        List<UnityEngine.GameObject> tempList16 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_113_UnityEngine_GameObject_previous ||
           local_113_UnityEngine_GameObject_previous != local_113_UnityEngine_GameObject ||
@@ -439,8 +439,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_113_UnityEngine_GameObject_previous = local_113_UnityEngine_GameObject;
         }
-        tempList16.Add( local_113_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_122 = tempList16.ToArray();
+        OutputList.Add( local_113_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_122 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_122.TurnOff( logic_uScriptAct_Toggle_Target_122, logic_uScriptAct_Toggle_IgnoreChildren_122 );
     }
     
@@ -449,7 +449,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_Toggle_122()
     {
-        List<UnityEngine.GameObject> tempList17 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_113_UnityEngine_GameObject_previous ||
           local_113_UnityEngine_GameObject_previous != local_113_UnityEngine_GameObject ||
@@ -457,8 +457,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_113_UnityEngine_GameObject_previous = local_113_UnityEngine_GameObject;
         }
-        tempList17.Add( local_113_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_122 = tempList17.ToArray();
+        OutputList.Add( local_113_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_122 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_122.Toggle( logic_uScriptAct_Toggle_Target_122, logic_uScriptAct_Toggle_IgnoreChildren_122 );
     }
     
@@ -502,7 +502,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOn_127()
     {
-        List<UnityEngine.GameObject> tempList18 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_128_UnityEngine_GameObject_previous ||
           local_128_UnityEngine_GameObject_previous != local_128_UnityEngine_GameObject ||
@@ -510,8 +510,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_128_UnityEngine_GameObject_previous = local_128_UnityEngine_GameObject;
         }
-        tempList18.Add( local_128_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_127 = tempList18.ToArray();
+        OutputList.Add( local_128_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_127 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_127.TurnOn( logic_uScriptAct_Toggle_Target_127, logic_uScriptAct_Toggle_IgnoreChildren_127 );
     }
     
@@ -520,7 +520,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOff_127()
     {
-        List<UnityEngine.GameObject> tempList19 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_128_UnityEngine_GameObject_previous ||
           local_128_UnityEngine_GameObject_previous != local_128_UnityEngine_GameObject ||
@@ -528,8 +528,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_128_UnityEngine_GameObject_previous = local_128_UnityEngine_GameObject;
         }
-        tempList19.Add( local_128_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_127 = tempList19.ToArray();
+        OutputList.Add( local_128_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_127 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_127.TurnOff( logic_uScriptAct_Toggle_Target_127, logic_uScriptAct_Toggle_IgnoreChildren_127 );
     }
     
@@ -538,7 +538,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_Toggle_127()
     {
-        List<UnityEngine.GameObject> tempList20 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_128_UnityEngine_GameObject_previous ||
           local_128_UnityEngine_GameObject_previous != local_128_UnityEngine_GameObject ||
@@ -546,8 +546,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_128_UnityEngine_GameObject_previous = local_128_UnityEngine_GameObject;
         }
-        tempList20.Add( local_128_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_127 = tempList20.ToArray();
+        OutputList.Add( local_128_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_127 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_127.Toggle( logic_uScriptAct_Toggle_Target_127, logic_uScriptAct_Toggle_IgnoreChildren_127 );
     }
     
@@ -591,7 +591,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOn_131()
     {
-        List<UnityEngine.GameObject> tempList21 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_114_UnityEngine_GameObject_previous ||
           local_114_UnityEngine_GameObject_previous != local_114_UnityEngine_GameObject ||
@@ -599,8 +599,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_114_UnityEngine_GameObject_previous = local_114_UnityEngine_GameObject;
         }
-        tempList21.Add( local_114_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_131 = tempList21.ToArray();
+        OutputList.Add( local_114_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_131 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_131.TurnOn( logic_uScriptAct_Toggle_Target_131, logic_uScriptAct_Toggle_IgnoreChildren_131 );
     }
     
@@ -609,7 +609,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOff_131()
     {
-        List<UnityEngine.GameObject> tempList22 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_114_UnityEngine_GameObject_previous ||
           local_114_UnityEngine_GameObject_previous != local_114_UnityEngine_GameObject ||
@@ -617,8 +617,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_114_UnityEngine_GameObject_previous = local_114_UnityEngine_GameObject;
         }
-        tempList22.Add( local_114_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_131 = tempList22.ToArray();
+        OutputList.Add( local_114_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_131 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_131.TurnOff( logic_uScriptAct_Toggle_Target_131, logic_uScriptAct_Toggle_IgnoreChildren_131 );
     }
     
@@ -627,7 +627,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_Toggle_131()
     {
-        List<UnityEngine.GameObject> tempList23 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_114_UnityEngine_GameObject_previous ||
           local_114_UnityEngine_GameObject_previous != local_114_UnityEngine_GameObject ||
@@ -635,8 +635,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_114_UnityEngine_GameObject_previous = local_114_UnityEngine_GameObject;
         }
-        tempList23.Add( local_114_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_131 = tempList23.ToArray();
+        OutputList.Add( local_114_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_131 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_131.Toggle( logic_uScriptAct_Toggle_Target_131, logic_uScriptAct_Toggle_IgnoreChildren_131 );
     }
     
@@ -660,7 +660,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOn_133()
     {
-        List<UnityEngine.GameObject> tempList24 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_124_UnityEngine_GameObject_previous ||
           local_124_UnityEngine_GameObject_previous != local_124_UnityEngine_GameObject ||
@@ -668,8 +668,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_124_UnityEngine_GameObject_previous = local_124_UnityEngine_GameObject;
         }
-        tempList24.Add( local_124_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_133 = tempList24.ToArray();
+        OutputList.Add( local_124_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_133 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_133.TurnOn( logic_uScriptAct_Toggle_Target_133, logic_uScriptAct_Toggle_IgnoreChildren_133 );
     }
     
@@ -678,7 +678,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOff_133()
     {
-        List<UnityEngine.GameObject> tempList25 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_124_UnityEngine_GameObject_previous ||
           local_124_UnityEngine_GameObject_previous != local_124_UnityEngine_GameObject ||
@@ -686,8 +686,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_124_UnityEngine_GameObject_previous = local_124_UnityEngine_GameObject;
         }
-        tempList25.Add( local_124_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_133 = tempList25.ToArray();
+        OutputList.Add( local_124_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_133 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_133.TurnOff( logic_uScriptAct_Toggle_Target_133, logic_uScriptAct_Toggle_IgnoreChildren_133 );
     }
     
@@ -696,7 +696,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_Toggle_133()
     {
-        List<UnityEngine.GameObject> tempList26 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_124_UnityEngine_GameObject_previous ||
           local_124_UnityEngine_GameObject_previous != local_124_UnityEngine_GameObject ||
@@ -704,8 +704,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_124_UnityEngine_GameObject_previous = local_124_UnityEngine_GameObject;
         }
-        tempList26.Add( local_124_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_133 = tempList26.ToArray();
+        OutputList.Add( local_124_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_133 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_133.Toggle( logic_uScriptAct_Toggle_Target_133, logic_uScriptAct_Toggle_IgnoreChildren_133 );
     }
     
@@ -729,7 +729,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOn_136()
     {
-        List<UnityEngine.GameObject> tempList27 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_125_UnityEngine_GameObject_previous ||
           local_125_UnityEngine_GameObject_previous != local_125_UnityEngine_GameObject ||
@@ -737,8 +737,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_125_UnityEngine_GameObject_previous = local_125_UnityEngine_GameObject;
         }
-        tempList27.Add( local_125_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_136 = tempList27.ToArray();
+        OutputList.Add( local_125_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_136 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_136.TurnOn( logic_uScriptAct_Toggle_Target_136, logic_uScriptAct_Toggle_IgnoreChildren_136 );
     }
     
@@ -747,7 +747,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOff_136()
     {
-        List<UnityEngine.GameObject> tempList28 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_125_UnityEngine_GameObject_previous ||
           local_125_UnityEngine_GameObject_previous != local_125_UnityEngine_GameObject ||
@@ -755,8 +755,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_125_UnityEngine_GameObject_previous = local_125_UnityEngine_GameObject;
         }
-        tempList28.Add( local_125_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_136 = tempList28.ToArray();
+        OutputList.Add( local_125_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_136 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_136.TurnOff( logic_uScriptAct_Toggle_Target_136, logic_uScriptAct_Toggle_IgnoreChildren_136 );
     }
     
@@ -765,7 +765,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_Toggle_136()
     {
-        List<UnityEngine.GameObject> tempList29 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_125_UnityEngine_GameObject_previous ||
           local_125_UnityEngine_GameObject_previous != local_125_UnityEngine_GameObject ||
@@ -773,8 +773,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_125_UnityEngine_GameObject_previous = local_125_UnityEngine_GameObject;
         }
-        tempList29.Add( local_125_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_136 = tempList29.ToArray();
+        OutputList.Add( local_125_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_136 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_136.Toggle( logic_uScriptAct_Toggle_Target_136, logic_uScriptAct_Toggle_IgnoreChildren_136 );
     }
     
@@ -838,7 +838,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOn_141()
     {
-        List<UnityEngine.GameObject> tempList30 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_132_UnityEngine_GameObject_previous ||
           local_132_UnityEngine_GameObject_previous != local_132_UnityEngine_GameObject ||
@@ -846,8 +846,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_132_UnityEngine_GameObject_previous = local_132_UnityEngine_GameObject;
         }
-        tempList30.Add( local_132_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_141 = tempList30.ToArray();
+        OutputList.Add( local_132_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_141 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_141.TurnOn( logic_uScriptAct_Toggle_Target_141, logic_uScriptAct_Toggle_IgnoreChildren_141 );
     }
     
@@ -856,7 +856,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOff_141()
     {
-        List<UnityEngine.GameObject> tempList31 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_132_UnityEngine_GameObject_previous ||
           local_132_UnityEngine_GameObject_previous != local_132_UnityEngine_GameObject ||
@@ -864,8 +864,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_132_UnityEngine_GameObject_previous = local_132_UnityEngine_GameObject;
         }
-        tempList31.Add( local_132_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_141 = tempList31.ToArray();
+        OutputList.Add( local_132_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_141 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_141.TurnOff( logic_uScriptAct_Toggle_Target_141, logic_uScriptAct_Toggle_IgnoreChildren_141 );
     }
     
@@ -874,7 +874,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_Toggle_141()
     {
-        List<UnityEngine.GameObject> tempList32 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_132_UnityEngine_GameObject_previous ||
           local_132_UnityEngine_GameObject_previous != local_132_UnityEngine_GameObject ||
@@ -882,8 +882,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_132_UnityEngine_GameObject_previous = local_132_UnityEngine_GameObject;
         }
-        tempList32.Add( local_132_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_141 = tempList32.ToArray();
+        OutputList.Add( local_132_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_141 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_141.Toggle( logic_uScriptAct_Toggle_Target_141, logic_uScriptAct_Toggle_IgnoreChildren_141 );
     }
     
@@ -927,7 +927,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOn_143()
     {
-        List<UnityEngine.GameObject> tempList33 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_120_UnityEngine_GameObject_previous ||
           local_120_UnityEngine_GameObject_previous != local_120_UnityEngine_GameObject ||
@@ -935,8 +935,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_120_UnityEngine_GameObject_previous = local_120_UnityEngine_GameObject;
         }
-        tempList33.Add( local_120_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_143 = tempList33.ToArray();
+        OutputList.Add( local_120_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_143 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_143.TurnOn( logic_uScriptAct_Toggle_Target_143, logic_uScriptAct_Toggle_IgnoreChildren_143 );
     }
     
@@ -945,7 +945,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOff_143()
     {
-        List<UnityEngine.GameObject> tempList34 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_120_UnityEngine_GameObject_previous ||
           local_120_UnityEngine_GameObject_previous != local_120_UnityEngine_GameObject ||
@@ -953,8 +953,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_120_UnityEngine_GameObject_previous = local_120_UnityEngine_GameObject;
         }
-        tempList34.Add( local_120_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_143 = tempList34.ToArray();
+        OutputList.Add( local_120_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_143 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_143.TurnOff( logic_uScriptAct_Toggle_Target_143, logic_uScriptAct_Toggle_IgnoreChildren_143 );
     }
     
@@ -963,7 +963,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_Toggle_143()
     {
-        List<UnityEngine.GameObject> tempList35 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_120_UnityEngine_GameObject_previous ||
           local_120_UnityEngine_GameObject_previous != local_120_UnityEngine_GameObject ||
@@ -971,8 +971,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_120_UnityEngine_GameObject_previous = local_120_UnityEngine_GameObject;
         }
-        tempList35.Add( local_120_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_143 = tempList35.ToArray();
+        OutputList.Add( local_120_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_143 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_143.Toggle( logic_uScriptAct_Toggle_Target_143, logic_uScriptAct_Toggle_IgnoreChildren_143 );
     }
     
@@ -1036,7 +1036,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOn_147()
     {
-        List<UnityEngine.GameObject> tempList36 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_129_UnityEngine_GameObject_previous ||
           local_129_UnityEngine_GameObject_previous != local_129_UnityEngine_GameObject ||
@@ -1044,8 +1044,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_129_UnityEngine_GameObject_previous = local_129_UnityEngine_GameObject;
         }
-        tempList36.Add( local_129_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_147 = tempList36.ToArray();
+        OutputList.Add( local_129_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_147 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_147.TurnOn( logic_uScriptAct_Toggle_Target_147, logic_uScriptAct_Toggle_IgnoreChildren_147 );
     }
     
@@ -1054,7 +1054,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOff_147()
     {
-        List<UnityEngine.GameObject> tempList37 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_129_UnityEngine_GameObject_previous ||
           local_129_UnityEngine_GameObject_previous != local_129_UnityEngine_GameObject ||
@@ -1062,8 +1062,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_129_UnityEngine_GameObject_previous = local_129_UnityEngine_GameObject;
         }
-        tempList37.Add( local_129_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_147 = tempList37.ToArray();
+        OutputList.Add( local_129_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_147 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_147.TurnOff( logic_uScriptAct_Toggle_Target_147, logic_uScriptAct_Toggle_IgnoreChildren_147 );
     }
     
@@ -1163,7 +1163,7 @@ public partial class Muzeum : uScriptLogic
     /// </summary>
     private void Relay_TurnOn_153()
     {
-        List<UnityEngine.GameObject> tempList38 = new List<UnityEngine.GameObject>();
+        List<UnityEngine.GameObject> OutputList = new List<UnityEngine.GameObject>();
         
         if ( null == local_154_UnityEngine_GameObject_previous ||
           local_154_UnityEngine_GameObject_previous != local_154_UnityEngine_GameObject ||
@@ -1171,8 +1171,8 @@ public partial class Muzeum : uScriptLogic
         {
             local_154_UnityEngine_GameObject_previous = local_154_UnityEngine_GameObject;
         }
-        tempList38.Add( local_154_UnityEngine_GameObject );
-        logic_uScriptAct_Toggle_Target_153 = tempList38.ToArray();
+        OutputList.Add( local_154_UnityEngine_GameObject );
+        logic_uScriptAct_Toggle_Target_153 = OutputList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_153.TurnOn( logic_uScriptAct_Toggle_Target_153, logic_uScriptAct_Toggle_IgnoreChildren_153 );
     }
 }
